@@ -1,0 +1,97 @@
+using System;
+using LuaInterface;
+using UnityEngine.UI;
+public class WXHeadsMgrWrap
+{
+	public static void Register(LuaState L)
+	{
+		// Registering MonoSingletion<WXHeadsMgr> as the base type lets scripts reach members
+		// registered on it.
+		L.BeginClass(typeof(WXHeadsMgr), typeof(MonoSingletion<WXHeadsMgr>), null);
+		L.RegFunction("ClearCache", new LuaCSFunction(WXHeadsMgrWrap.ClearCache));
+		L.RegFunction("SetShareQRTexture", new LuaCSFunction(WXHeadsMgrWrap.SetShareQRTexture));
+		L.RegFunction("GetWXHead", new LuaCSFunction(WXHeadsMgrWrap.GetWXHead));
+		L.RegFunction("__eq", new LuaCSFunction(WXHeadsMgrWrap.op_Equality));
+		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
+		L.EndClass();
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	private static int ClearCache(IntPtr L)
+	{
+		int result;
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			WXHeadsMgr wXHeadsMgr = (WXHeadsMgr)ToLua.CheckObject<WXHeadsMgr>(L, 1);
+			wXHeadsMgr.ClearCache();
+			result = 0;
+		}
+		catch (Exception e)
+		{
+			// Exceptions become Lua errors rather than crossing the native boundary.
+			result = LuaDLL.toluaL_exception(L, e);
+		}
+		return result;
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	private static int SetShareQRTexture(IntPtr L)
+	{
+		int result;
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			WXHeadsMgr wXHeadsMgr = (WXHeadsMgr)ToLua.CheckObject<WXHeadsMgr>(L, 1);
+			string url = ToLua.CheckString(L, 2);
+			Image image = (Image)ToLua.CheckObject<Image>(L, 3);
+			wXHeadsMgr.SetShareQRTexture(url, image);
+			result = 0;
+		}
+		catch (Exception e)
+		{
+			result = LuaDLL.toluaL_exception(L, e);
+		}
+		return result;
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	private static int GetWXHead(IntPtr L)
+	{
+		int result;
+		try
+		{
+			// The count includes the manager at index 1, so scripts must call with colon syntax.
+			ToLua.CheckArgsCount(L, 3);
+			WXHeadsMgr wXHeadsMgr = (WXHeadsMgr)ToLua.CheckObject<WXHeadsMgr>(L, 1);
+			string headUrl = ToLua.CheckString(L, 2);
+			Image image = (Image)ToLua.CheckObject<Image>(L, 3);
+			wXHeadsMgr.GetWXHead(headUrl, image);
+			result = 0;
+		}
+		catch (Exception e)
+		{
+			result = LuaDLL.toluaL_exception(L, e);
+		}
+		return result;
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	private static int op_Equality(IntPtr L)
+	{
+		int result;
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			UnityEngine.Object @object = (UnityEngine.Object)ToLua.ToObject(L, 1);
+			UnityEngine.Object object2 = (UnityEngine.Object)ToLua.ToObject(L, 2);
+			// UnityEngine.Object's == operator is used, so a destroyed instance compares equal to
+			// nil. ToObject lets nil through, unlike CheckObject.
+			bool b = @object == object2;
+			LuaDLL.lua_pushboolean(L, b);
+			// One return value, the boolean pushed above.
+			result = 1;
+		}
+		catch (Exception e)
+		{
+			result = LuaDLL.toluaL_exception(L, e);
+		}
+		return result;
+	}
+}
