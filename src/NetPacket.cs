@@ -1,0 +1,6 @@
+/// <summary>
+/// A packet structure of the game's TCP protocol.
+/// </summary>
+public class NetPacket
+{
+}

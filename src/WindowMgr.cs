@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Keeps the camera that draws the UI.
+/// </summary>
+public class WindowMgr : Singletion<WindowMgr>
+{
+	public Camera UICamera;
+}
