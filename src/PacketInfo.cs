@@ -1,0 +1,6 @@
+/// <summary>
+/// One packet of the game's TCP protocol.
+/// </summary>
+public class PacketInfo
+{
+}

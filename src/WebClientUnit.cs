@@ -1,0 +1,6 @@
+/// <summary>
+/// One TCP connection to the game server.
+/// </summary>
+public class WebClientUnit
+{
+}
