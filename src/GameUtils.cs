@@ -1097,8 +1097,9 @@ public static class GameUtils
 		{
 			return false;//省份验证
 		}
-		// "900101" becomes "90-01-01"; 15-digit numbers carry no check digit.
-		string birth = Id.Substring(6, 6).Insert(4, "-").Insert(2, "-");
+		// "900101" becomes "1990-01-01" (15-digit numbers were issued to people born in the 1900s),
+		// a form every culture parses; 15-digit numbers carry no check digit.
+		string birth = "19" + Id.Substring(6, 6).Insert(4, "-").Insert(2, "-");
 		DateTime time = new DateTime();
 		if (DateTime.TryParse(birth, out time) == false)
 		{
