@@ -470,8 +470,10 @@ return ERR, wrap, index, newindex, classmeta, cache
 		{
 			if (lua != null)
 			{
-				states.Remove(lua.Handle);
+				// The state stays known while Close runs the objects' __gc.
+				IntPtr handle = lua.Handle;
 				lua.Close();
+				states.Remove(handle);
 				lua = null;
 			}
 		}
