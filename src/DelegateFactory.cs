@@ -118,6 +118,8 @@ public partial class DelegateFactory
 	static UniWebView.OnWebContentProcessTerminatedDelegate  dlg84;
 	static System.Action<UniWebViewNativeResultPayload>  dlg85;
 
+	public delegate Delegate DelegateCreate(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag);
+
     /// <summary>
     /// Init must run before any code reads these fields. Until Register fills them, every field is
     /// null.

@@ -23,6 +23,7 @@ public class GameMgr : MonoSingletion<GameMgr>
 	{
 		luaState = new LuaState();
 		luaState.Start();
+		DelegateFactory.Init();
 		LuaBinder.Bind(luaState);
 		try
 		{
