@@ -38,6 +38,9 @@ namespace UnityEngine
 			return value;
 		}
 
+		/// <summary>Whether the pay services (WeChat pay here, YSDK's pay) answer paid: only when a test said so.</summary>
+		internal static bool PayAnswersPaid { get { return payAnswersPaid; } }
+
 		/// <summary>For a test's own use only: makes the pay service answer paid (or unpaid again).</summary>
 		public static void AnswerPayAsPaidForTest(bool paid)
 		{
