@@ -54,7 +54,7 @@ namespace LuaInterface
 		public void BeginPCall()
 		{
 			tops.Push(state.lua.GetTop());
-			Push(state.lua);
+			base.Push(state.lua);
 		}
 
 		public void Push(object o)
