@@ -11,6 +11,8 @@ public static class LuaBinder
 		GameUtilsWrap.Register(L);
 		HttpRequestMgrWrap.Register(L);
 		LightningAnimWrap.Register(L);
+		MonoSingletion_WXHeadsMgrWrap.Register(L);
+		WXHeadsMgrWrap.Register(L);
 		L.BeginModule("UnityEngine");
 		L.BeginModule("UI");
 		L.BeginModule("ScrollRect");

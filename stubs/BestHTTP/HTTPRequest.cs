@@ -77,7 +77,15 @@ namespace BestHTTP
 				Action a;
 				while (mainThread.TryDequeue(out a))
 				{
-					a();
+					// A callback that throws is logged, as the engine logs it, and the frame goes on.
+					try
+					{
+						a();
+					}
+					catch (Exception e)
+					{
+						Debug.LogError(e.ToString());
+					}
 				}
 			};
 		}
@@ -102,7 +110,8 @@ namespace BestHTTP
 
 		public HTTPRequest Send()
 		{
-			State = HTTPRequestStates.Queued;
+			// Set here, not on the worker, so that it cannot overwrite the state an Abort has set.
+			State = HTTPRequestStates.Processing;
 			Task.Run(Run);
 			return this;
 		}
@@ -143,7 +152,6 @@ namespace BestHTTP
 		{
 			try
 			{
-				State = HTTPRequestStates.Processing;
 				using (HttpResponseMessage message = await client.GetAsync(Uri, HttpCompletionOption.ResponseHeadersRead, cancel.Token))
 				{
 					HTTPResponse response = new HTTPResponse((int)message.StatusCode, message.ReasonPhrase);
@@ -162,8 +170,10 @@ namespace BestHTTP
 					Post(() => Finish(HTTPRequestStates.Finished, response));
 				}
 			}
-			catch (OperationCanceledException)
+			catch (OperationCanceledException) when (cancel.IsCancellationRequested)
 			{
+				// Aborted: Abort has already posted the callback. Any other cancellation is
+				// HttpClient's timeout, reported below as an error.
 			}
 			catch (Exception e)
 			{
