@@ -13,6 +13,8 @@ public static class LuaBinder
 		LightningAnimWrap.Register(L);
 		WebClientGroupWrap.Register(L);
 		WebClientUnitWrap.Register(L);
+		MonoSingletion_WXHeadsMgrWrap.Register(L);
+		WXHeadsMgrWrap.Register(L);
 		L.BeginModule("cn");
 		L.BeginModule("yyb");
 		L.BeginModule("unity3d");
