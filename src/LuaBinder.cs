@@ -11,6 +11,9 @@ public static class LuaBinder
 		GameUtilsWrap.Register(L);
 		HttpRequestMgrWrap.Register(L);
 		LightningAnimWrap.Register(L);
+		LuaExtensionsWrap.Register(L);
+		UIMessageBoxWrap.Register(L);
+		UINetLoadingWrap.Register(L);
 		L.BeginModule("UnityEngine");
 		L.BeginModule("UI");
 		L.BeginModule("ScrollRect");
