@@ -11,9 +11,12 @@ public static class LuaBinder
 		GameUtilsWrap.Register(L);
 		HttpRequestMgrWrap.Register(L);
 		LightningAnimWrap.Register(L);
+		LuaExtensionsWrap.Register(L);
+		MonoSingletion_WXHeadsMgrWrap.Register(L);
+		UIMessageBoxWrap.Register(L);
+		UINetLoadingWrap.Register(L);
 		WebClientGroupWrap.Register(L);
 		WebClientUnitWrap.Register(L);
-		MonoSingletion_WXHeadsMgrWrap.Register(L);
 		WXHeadsMgrWrap.Register(L);
 		L.BeginModule("cn");
 		L.BeginModule("yyb");
