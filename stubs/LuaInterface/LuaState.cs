@@ -51,13 +51,14 @@ local function index(t, k) return find(getmetatable(t), k, t) end
 local function newindex(t, k, v)
 	local s = setter(getmetatable(t), k)
 	if not s then error('field or property ' .. tostring(k) .. ' does not exist', 2) end
-	s(t, v)
+	return s(t, v)
 end
 local classmeta = {
 	__index = function(c, k) return find(c, k, c) end,
 	__newindex = function(c, k, v)
 		local s = setter(c, k)
-		if s then s(c, v) else rawset(c, k, v) end
+		if s then return s(c, v) end
+		rawset(c, k, v)
 	end,
 }
 local cache = setmetatable({}, { __mode = 'v' })
