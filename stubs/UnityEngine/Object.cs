@@ -63,20 +63,7 @@ namespace UnityEngine
 
 		public static Object Instantiate(Object original)
 		{
-			if (original is GameObject)
-			{
-				return GameObject.Clone((GameObject)original);
-			}
-			if (original is Component)
-			{
-				Component c = (Component)original;
-				Dictionary<Object, Object> map = new Dictionary<Object, Object>();
-				GameObject.Clone(c.gameObject, map);
-				return map[c];
-			}
-			Object copy = (Object)original.MemberwiseClone();
-			copy.name = original.name + "(Clone)";
-			return copy;
+			return GameObject.Clone((GameObject)original);
 		}
 
 		public static void Destroy(Object obj)
@@ -197,24 +184,6 @@ namespace UnityEngine
 				}
 			}
 			return null;
-		}
-
-		public T GetComponentInChildren<T>()
-		{
-			object c = GetComponent(typeof(T));
-			if (c != null)
-			{
-				return (T)c;
-			}
-			foreach (Transform child in m_transform)
-			{
-				T found = child.gameObject.GetComponentInChildren<T>();
-				if (found != null)
-				{
-					return found;
-				}
-			}
-			return default(T);
 		}
 
 		/// <summary>

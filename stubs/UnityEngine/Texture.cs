@@ -64,11 +64,6 @@ namespace UnityEngine
 			pixels = (Color32[])colors.Clone();
 		}
 
-		public Color GetPixel(int x, int y)
-		{
-			return pixels[y * width + x];
-		}
-
 		// Rows top-down, RGBA, as the image codecs want them.
 		byte[] TopDownRgba()
 		{
@@ -127,13 +122,11 @@ namespace UnityEngine
 	public sealed class Sprite : Object
 	{
 		public Texture2D texture { get; private set; }
-		public Rect rect { get; private set; }
 
 		public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
 		{
 			Sprite s = new Sprite();
 			s.texture = texture;
-			s.rect = rect;
 			return s;
 		}
 	}

@@ -1,12 +1,11 @@
 // Stand-in for Unity's Transform and RectTransform (part of the UnityEngine stand-in): the
 // hierarchy and its maths, computed for real in their plainest form. A RectTransform keeps Unity's
 // relations between anchoredPosition, sizeDelta, anchors, pivot and offsets.
-using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-	public class Transform : Component, IEnumerable
+	public class Transform : Component
 	{
 		Transform m_parent;
 		internal readonly List<Transform> children = new List<Transform>();
@@ -55,34 +54,6 @@ namespace UnityEngine
 			return children[index];
 		}
 
-		public IEnumerator GetEnumerator()
-		{
-			return children.ToArray().GetEnumerator();
-		}
-
-		public Transform Find(string n)
-		{
-			Transform t = this;
-			foreach (string part in n.Split('/'))
-			{
-				Transform next = null;
-				foreach (Transform c in t.children)
-				{
-					if (c.name == part)
-					{
-						next = c;
-						break;
-					}
-				}
-				if (next == null)
-				{
-					return null;
-				}
-				t = next;
-			}
-			return t;
-		}
-
 		public Vector3 localPosition
 		{
 			get { return m_localPosition; }
@@ -105,12 +76,6 @@ namespace UnityEngine
 		{
 			get { return m_localRotation.eulerAngles; }
 			set { m_localRotation = Quaternion.Euler(value); }
-		}
-
-		public Vector3 eulerAngles
-		{
-			get { return rotation.eulerAngles; }
-			set { rotation = Quaternion.Euler(value); }
 		}
 
 		public Quaternion rotation
@@ -147,11 +112,6 @@ namespace UnityEngine
 			return new Vector3(b.x == 0f ? 0f : a.x / b.x, b.y == 0f ? 0f : a.y / b.y, b.z == 0f ? 0f : a.z / b.z);
 		}
 
-		public void LookAt(Transform target)
-		{
-			LookAt(target.position);
-		}
-
 		public void LookAt(Vector3 worldPosition)
 		{
 			LookAt(worldPosition, Vector3.up);
@@ -163,15 +123,6 @@ namespace UnityEngine
 			if (dir != Vector3.zero)
 			{
 				rotation = Quaternion.LookRotation(dir, worldUp);
-			}
-		}
-
-		public void SetAsLastSibling()
-		{
-			if (m_parent != null)
-			{
-				m_parent.children.Remove(this);
-				m_parent.children.Add(this);
 			}
 		}
 

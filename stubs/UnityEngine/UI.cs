@@ -21,11 +21,6 @@ namespace UnityEngine.Events
 			listeners.Add(call);
 		}
 
-		public void RemoveListener(UnityAction call)
-		{
-			listeners.Remove(call);
-		}
-
 		public void Invoke()
 		{
 			foreach (UnityAction call in listeners.ToArray())
@@ -44,11 +39,6 @@ namespace UnityEngine.Events
 			listeners.Add(call);
 		}
 
-		public void RemoveListener(UnityAction<T0> call)
-		{
-			listeners.Remove(call);
-		}
-
 		public void Invoke(T0 arg0)
 		{
 			foreach (UnityAction<T0> call in listeners.ToArray())
@@ -65,11 +55,7 @@ namespace UnityEngine.EventSystems
 	{
 		public BaseEventData(EventSystem eventSystem)
 		{
-			currentInputModule = eventSystem;
 		}
-
-		public EventSystem currentInputModule { get; private set; }
-		public GameObject selectedObject { get; set; }
 	}
 
 	public class PointerEventData : BaseEventData
@@ -80,7 +66,6 @@ namespace UnityEngine.EventSystems
 
 		public Vector2 position { get; set; }
 		public Vector2 delta { get; set; }
-		public GameObject pointerPress { get; set; }
 	}
 
 	public struct RaycastResult
