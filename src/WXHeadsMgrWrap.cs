@@ -82,7 +82,7 @@ public class WXHeadsMgrWrap
 			UnityEngine.Object @object = (UnityEngine.Object)ToLua.ToObject(L, 1);
 			UnityEngine.Object object2 = (UnityEngine.Object)ToLua.ToObject(L, 2);
 			// UnityEngine.Object's == operator is used, so a destroyed instance compares equal to
-			// nil. ToObject lets nil through, unlike CheckObject.
+			// nil. ToObject lets nil through.
 			bool b = @object == object2;
 			LuaDLL.lua_pushboolean(L, b);
 			// One return value, the boolean pushed above.

@@ -269,7 +269,7 @@ public class WebClientGroupWrap
 		int result;
 		try
 		{
-			// ToObject, unlike CheckObject, does not reject nil. A nil receiver yields null, the
+			// ToObject does not reject nil. A nil receiver yields null, the
 			// field access then throws, and the catch reports it with the message given there.
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			WebClientGroup webClientGroup = (WebClientGroup)obj;

@@ -75,7 +75,7 @@ public class UiTests
 				LuaExtensions.AddRotation(rt, 0, 0, 15)
 				LuaExtensions.OnSetActive(text, false)
 				active = LuaExtensions.IsActive(rt)
-				goneIsNull, liveIsNull = LuaExtensions.IsNull(gone), LuaExtensions.IsNull(go)");
+				goneIsNull, liveIsNull, nilIsNull = LuaExtensions.IsNull(gone), LuaExtensions.IsNull(go), LuaExtensions.IsNull(nil)");
 			RectTransform rt = (RectTransform)go.transform;
 			Assert.Equal(new Vector2(30, 40), rt.sizeDelta);
 			Assert.Equal(new Vector2(0, 1), rt.pivot);
@@ -87,6 +87,7 @@ public class UiTests
 			Assert.Equal(false, run["active"]);
 			Assert.Equal(true, run["goneIsNull"]);
 			Assert.Equal(false, run["liveIsNull"]);
+			Assert.Equal(true, run["nilIsNull"]);
 			run.Do("LuaExtensions.SetOffsetMin(rt, 1, 2) LuaExtensions.SetOffsetMax(rt, -3, -4)");
 			Assert.Equal(new Vector2(1, 2), rt.offsetMin);
 			Assert.Equal(new Vector2(-3, -4), rt.offsetMax);

@@ -56,8 +56,16 @@ namespace LuaInterface
 			return CheckObject(L, stackPos, typeof(T));
 		}
 
+		/// <summary>
+		/// nil (or no argument) reads as null; any other value must be an object of the type.
+		/// </summary>
 		public static object CheckObject(IntPtr L, int stackPos, Type type)
 		{
+			LuaType t = LuaState.Api(L).Type(stackPos);
+			if (t == LuaType.Nil || t == LuaType.None)
+			{
+				return null;
+			}
 			object o = LuaState.Get(L).GetObject(LuaState.Api(L), stackPos);
 			if (o == null || !type.IsInstanceOfType(o))
 			{
