@@ -691,7 +691,8 @@ public static class GameUtils
 
 	public static void DelayShow(GameObject go, float delay)
 	{
-		Debug.Log ("!!!!!");
+		go.SetActive(false);
+		DOVirtual.DelayedCall(delay, () => go.SetActive(true));
 	}
 
 	public static Tweener DoNumber(this Text target, int from, int to, float duration)

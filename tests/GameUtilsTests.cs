@@ -166,6 +166,15 @@ public class GameUtilsTests
 			Assert.Equal(new Vector3(0, 0, 1), go.transform.forward);
 			Assert.Same(run["a"], run["b"]);
 			Assert.Same(go.GetComponent<LightningAnim>(), run["a"]);
+
+			run["late"] = grandChild;
+			run.Do("GameUtils.DelayShow(go, 0.3) GameUtils.DelayShow(late, 0.5)");
+			run.Frames(10);
+			Assert.False(go.activeSelf || grandChild.activeSelf);
+			run.Frames(10);
+			Assert.True(go.activeSelf && !grandChild.activeSelf);
+			run.Frames(10);
+			Assert.True(grandChild.activeSelf);
 		}
 	}
 

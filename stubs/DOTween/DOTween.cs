@@ -1,6 +1,7 @@
 // Stand-in for DOTween (DG.Tweening), which is not here: tweens built from a getter and a setter
 // that step on the host's frames (Engine.OnFrame) with DOTween's default ease (OutQuad) and end on
-// the end value; a tween with a target is killed by DOTween.Kill(target).
+// the end value; a tween with a target is killed by DOTween.Kill(target). DOVirtual.DelayedCall
+// calls back once its delay has passed on those frames.
 using System;
 using System.Collections.Generic;
 using DG.Tweening.Core;
@@ -52,6 +53,33 @@ namespace DG.Tweening
 		}
 	}
 
+	sealed class DelayedCallTween : Tween
+	{
+		readonly TweenCallback callback;
+
+		internal DelayedCallTween(float delay, TweenCallback callback)
+		{
+			this.duration = delay;
+			this.callback = callback;
+		}
+
+		internal override void Apply(float t)
+		{
+			if (t >= 1f)
+			{
+				callback();
+			}
+		}
+	}
+
+	public static class DOVirtual
+	{
+		public static Tween DelayedCall(float delay, TweenCallback callback)
+		{
+			return DOTween.Add(new DelayedCallTween(delay, callback));
+		}
+	}
+
 	public static class DOTween
 	{
 		static readonly List<Tween> tweens = new List<Tween>();
@@ -61,7 +89,7 @@ namespace DG.Tweening
 			Engine.OnFrame += Update;
 		}
 
-		static Tweener Add(Tweener t)
+		internal static T Add<T>(T t) where T : Tween
 		{
 			tweens.Add(t);
 			return t;
