@@ -9,6 +9,7 @@ public static class LuaBinder
 	{
 		L.BeginModule(null);
 		GameUtilsWrap.Register(L);
+		Singletion_HttpRequestMgrWrap.Register(L);
 		HttpRequestMgrWrap.Register(L);
 		LightningAnimWrap.Register(L);
 		LuaExtensionsWrap.Register(L);
@@ -18,6 +19,10 @@ public static class LuaBinder
 		WebClientGroupWrap.Register(L);
 		WebClientUnitWrap.Register(L);
 		WXHeadsMgrWrap.Register(L);
+		L.BeginModule("BestHTTP");
+		BestHTTP_HTTPRequestWrap.Register(L);
+		BestHTTP_HTTPResponseWrap.Register(L);
+		L.EndModule();
 		L.BeginModule("cn");
 		L.BeginModule("yyb");
 		L.BeginModule("unity3d");

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Text;
-using BestHTTP;
 using Xunit;
 
 public class HttpTests
@@ -102,17 +101,18 @@ mgr.OnDownloadError = HttpRequestMgr.DelegateError(function(id, msg, code) print
 	}
 
 	[Fact]
-	public void NewHttpRequestsSendReachesTheUrlAndCallsTheFunction()
+	public void TheScriptSendsANewHttpRequestAndItsFunctionReadsTheResponse()
 	{
 		using (TestHttpServer server = new TestHttpServer())
-		using (LuaRun run = new LuaRun(""))
+		using (LuaRun run = new LuaRun("mgr = HttpRequestMgr.Instance"))
 		{
 			string url = server.Serve("/n", Encoding.UTF8.GetBytes("ok"));
-			run.Do("req = GameUtils.NewHttpRequest('" + url + "', function(r, resp) print('finished', r == req, resp ~= nil) end)");
+			run.Do("req = GameUtils.NewHttpRequest('" + url + "', function(r, resp) print('finished', r == req, resp.StatusCode, resp.DataAsText) end)");
 			Assert.Empty(server.Requests);
-			((HTTPRequest)run["req"]).Send();
-			Assert.True(TestHttpServer.Wait(run, () => run.Logs.Contains("finished\ttrue\ttrue")));
+			run.Do("req:Send()");
+			Assert.True(TestHttpServer.Wait(run, () => run.Logs.Contains("finished\ttrue\t200\tok")));
 			Assert.Equal(1, server.Requests["/n"]);
+			Assert.Same(Singletion<HttpRequestMgr>.Instance, run["mgr"]);
 		}
 	}
 }
