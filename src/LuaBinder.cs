@@ -1,7 +1,7 @@
 using LuaInterface;
 
 /// <summary>
-/// Registers every wrapped C# class with the Lua state; namespaced classes go under their modules.
+/// Registers every wrapped C# class with the Lua state; namespaced and nested classes go under their modules.
 /// </summary>
 public static class LuaBinder
 {
@@ -14,6 +14,7 @@ public static class LuaBinder
 		LightningAnimWrap.Register(L);
 		LuaExtensionsWrap.Register(L);
 		MonoSingletion_WXHeadsMgrWrap.Register(L);
+		PacketInfoWrap.Register(L);
 		UIMessageBoxWrap.Register(L);
 		UINetLoadingWrap.Register(L);
 		WebClientGroupWrap.Register(L);
@@ -42,6 +43,9 @@ public static class LuaBinder
 		UnityEngine_UI_ScrollRect_ScrollRectEventWrap.Register(L);
 		L.EndModule();
 		L.EndModule();
+		L.EndModule();
+		L.BeginModule("WebClientGroup");
+		WebClientGroup_IPInfoWrap.Register(L);
 		L.EndModule();
 		L.EndModule();
 	}

@@ -34,26 +34,21 @@ public class NetTests
 		GameServer server = new GameServer(0);
 		using (LuaRun run = new LuaRun(@"
 unit = WebClientUnit.New(1)
-unit:SetCbOnReceiveProto(function(p) back = p end)
+unit:SetCbOnReceiveProto(function(p) back = p.wMainCmdID .. ' ' .. p.wSubCmdID .. ' ' .. table.concat({ p.data:byte(1, -1) }, ',') end)
 unit:SetCbOnSendProto(function(p, ok) sent = ok end)
 unit:SetSocketErrorCallBack(function(u) lost = not u.isConnect end)"))
 		{
-			run["ip"] = new WebClientGroup.IPInfo("127.0.0.1", server.Port);
-			run["packet"] = new PacketInfo(3, 7, new byte[] { 1, 2, 250 });
-			run.Do("unit:BeginConnect(ip, function(u) connected = u.isConnect end)");
+			run.Do("unit:BeginConnect(WebClientGroup.IPInfo.New('127.0.0.1', " + server.Port + "), function(u) connected = u.isConnect end)");
 			Pump(run, "unit:Update()", "connected");
 			Assert.Equal(true, run["connected"]);
-			run.Do("unit:SendPacket(packet)");
+			run.Do("unit:SendPacket(PacketInfo.New(3, 7, '\\1\\2\\250'))");
 			Assert.Equal(true, run["sent"]);
 			Pump(run, "unit:Update()", "back");
-			PacketInfo back = (PacketInfo)run["back"];
-			Assert.Equal(new object[] { (ushort)3, (ushort)7 }, new object[] { back.wMainCmdID, back.wSubCmdID });
-			Assert.Equal(new byte[] { 1, 2, 250 }, back.data);
+			Assert.Equal("3 7 1,2,250", run["back"]);
 
 			run.Do("back = nil; unit.sendHeatBeat = true");
 			Pump(run, "unit:Update()", "back");
-			back = (PacketInfo)run["back"];
-			Assert.Equal(new object[] { WebClientUnit.HeatBeatMainCmdID, WebClientUnit.HeatBeatSubCmdID, 0 }, new object[] { back.wMainCmdID, back.wSubCmdID, back.data.Length });
+			Assert.Equal(WebClientUnit.HeatBeatMainCmdID + " " + WebClientUnit.HeatBeatSubCmdID + " ", run["back"]);
 
 			server.Stop();
 			Pump(run, "unit:Update()", "lost");
