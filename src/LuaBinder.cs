@@ -1,7 +1,8 @@
 using LuaInterface;
 
 /// <summary>
-/// Registers every wrapped C# class with the Lua state; namespaced and nested classes go under their modules.
+/// Registers every wrapped C# class with the Lua state; namespaced and nested classes go under
+/// their modules.
 /// </summary>
 public static class LuaBinder
 {
