@@ -138,7 +138,7 @@ public static class GameUtils
 	{  
 		try  
 		{  
-			FileStream fs = new FileStream(file, System.IO.FileMode.Open);  
+			FileStream fs = new FileStream(file, System.IO.FileMode.Open, System.IO.FileAccess.Read);  
 			System.Security.Cryptography.MD5 md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();  
 			byte[] retVal = md5.ComputeHash(fs);  
 			fs.Close();  
@@ -183,6 +183,12 @@ public static class GameUtils
 
 		for (int i = 0; i < int_Len; i++)
 		{
+			// The second half of a surrogate pair was counted with the first half.
+			if (char.IsLowSurrogate(aString, i))
+			{
+				int_Start += 1;
+				continue;
+			}
 			//char.ConvertToUtf32依次返回字符的utf编码
 			int t = char.ConvertToUtf32(aString, i);
 
@@ -224,6 +230,10 @@ public static class GameUtils
 		int value = 0;
 		for(int i=0; i<aString.Length; i++)
 		{
+			if(char.IsLowSurrogate(aString, i))
+			{
+				continue;
+			}
 			if(char.ConvertToUtf32(aString, i) >= System.Convert.ToInt32("4e00", 16) && char.ConvertToUtf32(aString, i) <= System.Convert.ToInt32("9fff", 16))
 			{
 				value += 2;
@@ -808,15 +818,18 @@ public static class GameUtils
 		Texture2D screen = CaptureScreen(x, y, w, h);
 
 		byte[] bytes = screen.EncodeToJPG();
+		UnityEngine.Object.Destroy(screen);
 		SaveFileBytes(mFilePath, bytes);
 	}
 
 	public static void CaptureScreenAndRotateSave(float x, float y, float w, float h, string mFilePath)
 	{
-		Texture2D screen = CaptureScreen(x, y, w, h);
-		screen = RotateTexture(screen);
+		Texture2D captured = CaptureScreen(x, y, w, h);
+		Texture2D screen = RotateTexture(captured);
+		UnityEngine.Object.Destroy(captured);
 
 		byte[] bytes = screen.EncodeToJPG();
+		UnityEngine.Object.Destroy(screen);
 		SaveFileBytes(mFilePath, bytes);
 	}
 
@@ -907,10 +920,12 @@ public static class GameUtils
 			{
 				// FileMode.Create truncates an existing file. Null bytes write nothing, and I/O
 				// errors are logged rather than thrown.
-				FileStream f = new FileStream(filepath, FileMode.Create);
-				f.Write(bytes, 0, bytes.Length);
-				f.Flush();
-				f.Close();
+				using (FileStream f = new FileStream(filepath, FileMode.Create))
+				{
+					f.Write(bytes, 0, bytes.Length);
+					f.Flush();
+					f.Close();
+				}
 			}
 		}
 		catch (Exception e)

@@ -168,9 +168,10 @@ public class HttpRequestMgr : Singletion<HttpRequestMgr>
                     OnDownloadError(data.guid, resp.Message, resp.StatusCode);
             }
         }
-        else if (null != request.Exception)
+        else
         {
-            // Socket failures report their ErrorCode; any other exception reports 0.
+            // Socket failures report their ErrorCode; any other exception reports 0, and so does a
+            // request that ended with neither (a time-out), with its state as the message.
             int ec = 0;
             if (request.Exception is SocketException)
             {
@@ -178,7 +179,7 @@ public class HttpRequestMgr : Singletion<HttpRequestMgr>
                 ec = se.ErrorCode;
             }
             if (OnDownloadError != null)
-                OnDownloadError(data.guid, request.Exception.Message, ec);
+                OnDownloadError(data.guid, null != request.Exception ? request.Exception.Message : request.State.ToString(), ec);
         }
     }
 
@@ -194,9 +195,12 @@ public class HttpRequestMgr : Singletion<HttpRequestMgr>
                 List<byte[]> fragments = resp.GetStreamedFragments();
                 if (null != fragments)
                 {
-                    // Append creates the file if absent and otherwise writes after the existing
-                    // content, so each batch continues the file.
-                    using (FileStream fs = new FileStream(data.savePath, FileMode.Append))
+                    // The first batch replaces any file already at the path; each later batch is
+                    // appended, so it continues the file.
+                    FileMode mode = data.started ? FileMode.Append : FileMode.Create;
+                    data.started = true;
+                    request.Tag = data;
+                    using (FileStream fs = new FileStream(data.savePath, mode))
                     {
                         foreach (byte[] fragment in fragments)
                             fs.Write(fragment, 0, fragment.Length);
@@ -221,7 +225,7 @@ public class HttpRequestMgr : Singletion<HttpRequestMgr>
                 m_requestSave.Remove(data.guid);
             }
         }
-        else if (null != request.Exception)
+        else
         {
             int ec = 0;
             if (request.Exception is SocketException)
@@ -230,7 +234,7 @@ public class HttpRequestMgr : Singletion<HttpRequestMgr>
                 ec = se.ErrorCode;
             }
             if (OnDownloadError != null)
-                OnDownloadError(data.guid, request.Exception.Message, ec);
+                OnDownloadError(data.guid, null != request.Exception ? request.Exception.Message : request.State.ToString(), ec);
             //删除记录
             m_requestSave.Remove(data.guid);
         }
@@ -248,12 +252,13 @@ public class HttpRequestMgr : Singletion<HttpRequestMgr>
 
     /// <summary>
     /// Held in request.Tag. savePath is null for text and byte requests, and isTxt stays false for
-    /// file requests.
+    /// file requests; started is set once a file request has written its first batch.
     /// </summary>
     private struct RequestData
     {
         public string savePath;
         public long guid;
         public bool isTxt;
+        public bool started;
     }
 }

@@ -22,10 +22,10 @@ public class GameUtilsTests
 			r = { GameUtils.ToMoneyString(123456789), GameUtils.SwitchScoreString('1001'), GameUtils.SubString('ab中文', 4),
 				GameUtils.GetStringLength('ab中'), GameUtils.ExceptMoneyString('a1b2,345'), GameUtils.GetMD5String('abc'),
 				GameUtils.SetBitValue(1, 3, true), GameUtils.GetBitValue(8, 3), GameUtils.IPToUInt32('1.2.3.4'),
-				GameUtils.CharToString('ab'), GameUtils.IsHasChineseWords('a中') }"))
+				GameUtils.CharToString('ab'), GameUtils.IsHasChineseWords('a中'), GameUtils.SubString('a😀bc', 3), GameUtils.GetStringLength('a😀中') }"))
 		{
-			run.Do("s = table.concat({ tostring(r[1]), r[2], r[3], r[4], r[5], r[6], r[7], tostring(r[8]), r[9], r[10], tostring(r[11]) }, '|')");
-			Assert.Equal("1,2345,6789|壹仟零壹 |ab...|4|1,2345|900150983cd24fb0d6963f7d28e17f72|9|true|67305985|ab|true", run["s"]);
+			run.Do("s = table.concat({ tostring(r[1]), r[2], r[3], r[4], r[5], r[6], r[7], tostring(r[8]), r[9], r[10], tostring(r[11]), r[12], r[13] }, '|')");
+			Assert.Equal("1,2345,6789|壹仟零壹 |ab...|4|1,2345|900150983cd24fb0d6963f7d28e17f72|9|true|67305985|ab|true|a😀...|4", run["s"]);
 		}
 	}
 

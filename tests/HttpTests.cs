@@ -53,6 +53,7 @@ mgr.OnDownloadError = HttpRequestMgr.DelegateError(function(id, msg, code) print
 		using (TestHttpServer server = new TestHttpServer())
 		using (LuaRun run = new LuaRun(Script))
 		{
+			File.WriteAllBytes(save, new byte[] { 9, 9, 9 });
 			run.Do("mgr:CreateFileRequest('" + server.Serve("/f", data) + "', [[" + save + "]])");
 			Assert.True(TestHttpServer.Wait(run, () => run.Logs.Contains("file\t1")));
 			Assert.Equal(data, File.ReadAllBytes(save));
