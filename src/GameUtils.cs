@@ -27,8 +27,7 @@ public static class GameUtils
 
 	public static string GetChannelInfo ()
 	{
-		string strInfo = string.Empty;
-		strInfo = AndroidClass.UnityJavaObject.Call<string>("GetChannelInfo");
+		string strInfo = AndroidClass.UnityJavaObject.Call<string>("GetChannelInfo");
 		Debug.Log ("ChannelInfo："+strInfo);
 		return strInfo;
 	}
@@ -63,27 +62,27 @@ public static class GameUtils
 	}
 
 	/// <summary>
-	/// Throws if the host has no IPv4 or IPv6 address, because mAddress stays null.
+	/// Throws if the host has no IPv4 or IPv6 address, because address stays null.
 	/// </summary>
 	public static uint GetIP()
 	{
-		IPAddress mAddress = null;
-		IPAddress[] mHostAddresses = Dns.GetHostAddresses(Dns.GetHostName());
+		IPAddress address = null;
+		IPAddress[] hostAddresses = Dns.GetHostAddresses(Dns.GetHostName());
 		// The last matching address in the list wins, IPv4 or IPv6 alike.
-		foreach (IPAddress ipAddress in mHostAddresses)
+		foreach (IPAddress ipAddress in hostAddresses)
 		{
 			if (AddressFamily.InterNetwork.Equals(ipAddress.AddressFamily)) 
 			{
-				mAddress = ipAddress;
+				address = ipAddress;
 			}
 			else if (AddressFamily.InterNetworkV6.Equals(ipAddress.AddressFamily)) 
 			{
-				mAddress = ipAddress;
+				address = ipAddress;
 			}
 		}
 		// Only the first four address bytes are read, in machine byte order, so for IPv6 this is
 		// the start of the 16-byte address.
-		return BitConverter.ToUInt32(mAddress.GetAddressBytes(), 0);
+		return BitConverter.ToUInt32(address.GetAddressBytes(), 0);
 	}
 
 	public static byte GetValidateFlags()
@@ -132,7 +131,7 @@ public static class GameUtils
 	}
 
 	/// <summary>
-	/// Returns 32 lowercase hex digits; any failure is rethrown carrying only the original message.
+	/// Returns 32 lowercase hex digits; any failure is rethrown as a plain Exception whose message ends with the original one.
 	/// </summary>
 	public static string MD5file(string file)  
 	{  
@@ -157,14 +156,14 @@ public static class GameUtils
 
 	public static string Char2String(char[] chars)
 	{
-		string tt = "?";
+		string result = "?";
 		try{
 			// Round-trips through UTF-8, so unpaired surrogates come back as U+FFFD.
-			tt = System.Text.Encoding.UTF8.GetString(System.Text.Encoding.UTF8.GetBytes(chars));
+			result = System.Text.Encoding.UTF8.GetString(System.Text.Encoding.UTF8.GetBytes(chars));
 		}catch(Exception e){
 			Debug.LogError(e);
 		}
-		return tt;
+		return result;
 	}
 	/// <summary>
 	/// 裁剪带汉字的字符串
@@ -278,12 +277,10 @@ public static class GameUtils
 		{
 			lowIndex = 1;
 		}
-		int offset = 0;
 		// Inserting from the right keeps the indices of the digits still to the left unchanged.
 		for(int i = value.Length-4; i > lowIndex; i -= 4)
 		{
-			value = value.Insert(offset + i, ",");
-			offset = 0;
+			value = value.Insert(i, ",");
 		}
 
 		return value;
@@ -375,11 +372,11 @@ public static class GameUtils
 						{ 
 							continue;
 						}
-						charValues.Add(chinessNumber[(int)tempChars[i]-48]);
+						charValues.Add(chinessNumber[tempChars[i]-48]);
 					}
 				} else 
 				{ 
-					charValues.Add(chinessNumber[(int)tempChars[i]-48]);
+					charValues.Add(chinessNumber[tempChars[i]-48]);
 					charValues.Add(chinessUnit[digit-1]);
 				}
 			}
@@ -746,8 +743,7 @@ public static class GameUtils
 	/// </summary>
 	public static HTTPRequest NewHttpRequest(string url,OnRequestFinishedDelegate finishCall)
 	{
-		HTTPRequest request = new HTTPRequest(new Uri(url),finishCall);
-		return request;
+		return new HTTPRequest(new Uri(url),finishCall);
 	}
 
 	/// <summary>
@@ -780,11 +776,10 @@ public static class GameUtils
 		return new ByteBuffer(bytes);
 	}
 
-	public static bool GetBitValue(int from,int byteIndex)
+	public static bool GetBitValue(int from,int bitIndex)
 	{
-		// byteIndex is a bit index. C# uses only the low 5 bits of a shift count, so 32 acts like
-		// 0.
-		int pos = 1 << byteIndex;
+		// C# uses only the low 5 bits of a shift count, so 32 acts like 0.
+		int pos = 1 << bitIndex;
 		return (from & pos) == pos;
 	}
 
@@ -813,16 +808,16 @@ public static class GameUtils
 		return screen;
 	}
 
-	public static void CaptureScreenAndSave(float x, float y, float w, float h, string mFilePath)
+	public static void CaptureScreenAndSave(float x, float y, float w, float h, string filePath)
 	{
 		Texture2D screen = CaptureScreen(x, y, w, h);
 
 		byte[] bytes = screen.EncodeToJPG();
 		UnityEngine.Object.Destroy(screen);
-		SaveFileBytes(mFilePath, bytes);
+		SaveFileBytes(filePath, bytes);
 	}
 
-	public static void CaptureScreenAndRotateSave(float x, float y, float w, float h, string mFilePath)
+	public static void CaptureScreenAndRotateSave(float x, float y, float w, float h, string filePath)
 	{
 		Texture2D captured = CaptureScreen(x, y, w, h);
 		Texture2D screen = RotateTexture(captured);
@@ -830,7 +825,7 @@ public static class GameUtils
 
 		byte[] bytes = screen.EncodeToJPG();
 		UnityEngine.Object.Destroy(screen);
-		SaveFileBytes(mFilePath, bytes);
+		SaveFileBytes(filePath, bytes);
 	}
 
 	public static Texture2D RotateTexture(Texture2D texture)
@@ -1033,13 +1028,11 @@ public static class GameUtils
 	{
 		if (Id.Length == 18)
 		{
-			bool check = CheckIDCard18(Id);
-			return check;
+			return CheckIDCard18(Id);
 		}
 		else if (Id.Length == 15)
 		{
-			bool check = CheckIDCard15(Id);
-			return check;
+			return CheckIDCard15(Id);
 		}
 		else
 		{
@@ -1143,9 +1136,7 @@ public static class GameUtils
 	/// <returns>剪切板文字</returns>
 	public static string GetTextFromClipboard()
 	{
-		string strName = string.Empty;
-		strName = AndroidClass.UnityJavaObject.Call<string>("GetTextFromClipboard");
-		return strName;
+		return AndroidClass.UnityJavaObject.Call<string>("GetTextFromClipboard");
 	}
 
 	/// <summary>

@@ -315,11 +315,11 @@ public class GameUtilsWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 3);
-			System.String action = ToLua.CheckString(L, 1);
-			System.String className = ToLua.CheckString(L, 2);
+			System.String permission = ToLua.CheckString(L, 1);
+			System.String warn = ToLua.CheckString(L, 2);
 			// The cast truncates toward zero, so a request code of 2.9 from Lua arrives as 2.
 			int requestCode = (int)LuaDLL.luaL_checknumber(L, 3);
-			System.Int32 o = GameUtils.RequestPermission(action, className, requestCode);
+			System.Int32 o = GameUtils.RequestPermission(permission, warn, requestCode);
 			LuaDLL.lua_pushinteger(L, o);
 			return 1;
 		}
@@ -634,9 +634,7 @@ public class GameUtilsWrap
 			System.Type t = ToLua.CheckMonoType(L, 1);
 			UnityEngine.GameObject go = (UnityEngine.GameObject)ToLua.CheckObject(L, 2, typeof(UnityEngine.GameObject));
 			UnityEngine.Component o = GameUtils.GetComponent(t, go);
-			// The cast to UnityEngine.Object makes ToLua push it through its Unity-object path,
-			// which pushes nil when no component was found.
-			ToLua.Push(L, (UnityEngine.Object)o);
+			ToLua.Push(L, o);
 			return 1;
 		}
 		catch(Exception e)
@@ -651,7 +649,7 @@ public class GameUtilsWrap
 		try
 		{
 			// SetLayer takes four shapes: a layer given as a number or as a name, each with or
-			// without the inactive-children flag.
+			// without the flag that takes in the children.
 			int count = LuaDLL.lua_gettop(L);
 
 			// The numeric form is tested before the name form, so a number always reaches the int
@@ -659,11 +657,9 @@ public class GameUtilsWrap
 			if (count == 2 && TypeChecker.CheckTypes<int>(L, 2))
 			{
 				UnityEngine.GameObject root = (UnityEngine.GameObject)ToLua.CheckObject(L, 1, typeof(UnityEngine.GameObject));
-				// With two arguments, containInactiveChild is always passed as true, so inactive
-				// children are relabelled too.
 				int layer = (int)LuaDLL.lua_tonumber(L, 2);
-				// With two arguments, containInactiveChild is always passed as true, so inactive
-				// children are relabelled too.
+				// With two arguments, includeChild is always passed as true, so the children are
+				// relabelled too.
 				GameUtils.SetLayer(root, layer, true);
 				return 0;
 			}
@@ -671,8 +667,8 @@ public class GameUtilsWrap
 			{
 				UnityEngine.GameObject root = (UnityEngine.GameObject)ToLua.CheckObject(L, 1, typeof(UnityEngine.GameObject));
 				System.String layer = ToLua.ToString(L, 2);
-				// With two arguments, containInactiveChild is always passed as true, so inactive
-				// children are relabelled too.
+				// With two arguments, includeChild is always passed as true, so the children are
+				// relabelled too.
 				GameUtils.SetLayer(root, layer, true);
 				return 0;
 			}
@@ -682,16 +678,16 @@ public class GameUtilsWrap
 				System.String layer = ToLua.ToString(L, 2);
 				// With three arguments, lua_toboolean follows Lua truthiness: only nil and false
 				// give false.
-				bool containInactiveChild = LuaDLL.lua_toboolean(L, 3);
-				GameUtils.SetLayer(root, layer, containInactiveChild);
+				bool includeChild = LuaDLL.lua_toboolean(L, 3);
+				GameUtils.SetLayer(root, layer, includeChild);
 				return 0;
 			}
 			else if (count == 3 && TypeChecker.CheckTypes<int, bool>(L, 2))
 			{
 				UnityEngine.GameObject root = (UnityEngine.GameObject)ToLua.CheckObject(L, 1, typeof(UnityEngine.GameObject));
 				int layer = (int)LuaDLL.lua_tonumber(L, 2);
-				bool containInactiveChild = LuaDLL.lua_toboolean(L, 3);
-				GameUtils.SetLayer(root, layer, containInactiveChild);
+				bool includeChild = LuaDLL.lua_toboolean(L, 3);
+				GameUtils.SetLayer(root, layer, includeChild);
 				return 0;
 			}
 			else
@@ -954,7 +950,7 @@ public class GameUtilsWrap
 			int count = LuaDLL.lua_gettop(L);
 
 			// The 2D anchored position takes exactly three arguments: the target, x and y. Z is
-			// left to GameUtils.SetAnchoredPosition.
+			// left unchanged.
 			if (count == 3 && TypeChecker.CheckTypes<UnityEngine.Transform, float, float>(L, 1))
 			{
 				UnityEngine.Transform transform = (UnityEngine.Transform)ToLua.ToObject(L, 1);
@@ -1109,27 +1105,27 @@ public class GameUtilsWrap
 
 			if (count == 3 && TypeChecker.CheckTypes<UnityEngine.Transform, float, float>(L, 1))
 			{
-				UnityEngine.Transform go = (UnityEngine.Transform)ToLua.ToObject(L, 1);
+				UnityEngine.Transform trans = (UnityEngine.Transform)ToLua.ToObject(L, 1);
 				float x = (float)LuaDLL.lua_tonumber(L, 2);
-				float y = (float)LuaDLL.lua_tonumber(L, 3);
-				GameUtils.LookAt(go, x, y);
+				float z = (float)LuaDLL.lua_tonumber(L, 3);
+				GameUtils.LookAt(trans, x, z);
 				return 0;
 			}
 			else if (count == 3 && TypeChecker.CheckTypes<UnityEngine.GameObject, float, float>(L, 1))
 			{
 				UnityEngine.GameObject go = (UnityEngine.GameObject)ToLua.ToObject(L, 1);
 				float x = (float)LuaDLL.lua_tonumber(L, 2);
-				float y = (float)LuaDLL.lua_tonumber(L, 3);
-				GameUtils.LookAt(go, x, y);
+				float z = (float)LuaDLL.lua_tonumber(L, 3);
+				GameUtils.LookAt(go, x, z);
 				return 0;
 			}
 			else if (count == 4 && TypeChecker.CheckTypes<UnityEngine.Transform, float, float, float>(L, 1))
 			{
-				UnityEngine.Transform go = (UnityEngine.Transform)ToLua.ToObject(L, 1);
+				UnityEngine.Transform trans = (UnityEngine.Transform)ToLua.ToObject(L, 1);
 				float x = (float)LuaDLL.lua_tonumber(L, 2);
 				float y = (float)LuaDLL.lua_tonumber(L, 3);
 				float z = (float)LuaDLL.lua_tonumber(L, 4);
-				GameUtils.LookAt(go, x, y, z);
+				GameUtils.LookAt(trans, x, y, z);
 				return 0;
 			}
 			else if (count == 4 && TypeChecker.CheckTypes<UnityEngine.GameObject, float, float, float>(L, 1))
@@ -1313,9 +1309,9 @@ public class GameUtilsWrap
 			ToLua.CheckArgsCount(L, 2);
 			// Both values are truncated to int before the bit test, so a fractional index counts
 			// as the whole index below it.
-			int money = (int)LuaDLL.luaL_checknumber(L, 1);
+			int value = (int)LuaDLL.luaL_checknumber(L, 1);
 			int idx = (int)LuaDLL.luaL_checknumber(L, 2);
-			System.Boolean o = GameUtils.GetBitValue(money, idx);
+			System.Boolean o = GameUtils.GetBitValue(value, idx);
 			LuaDLL.lua_pushboolean(L, o);
 			return 1;
 		}
@@ -1331,14 +1327,14 @@ public class GameUtilsWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 3);
-			int money = (int)LuaDLL.luaL_checknumber(L, 1);
+			int value = (int)LuaDLL.luaL_checknumber(L, 1);
 			// idx is cast to ushort while GetBitValue takes an int, so the two bit helpers do not
 			// take the index in the same type.
 			System.UInt16 idx = (ushort)LuaDLL.luaL_checknumber(L, 2);
 			// luaL_checkboolean requires a real boolean here, unlike the truthiness used by
 			// SetLayer.
 			bool val = LuaDLL.luaL_checkboolean(L, 3);
-			System.Int32 o = GameUtils.SetBitValue(money, idx, val);
+			System.Int32 o = GameUtils.SetBitValue(value, idx, val);
 			// The updated value is returned to Lua as an integer, since the int passed in is a
 			// copy and cannot be changed in place.
 			LuaDLL.lua_pushinteger(L, o);
@@ -1615,9 +1611,9 @@ public class GameUtilsWrap
 			ToLua.CheckArgsCount(L, 2);
 			// Argument 1 must be a Stream object already held on the Lua side. A plain Lua string
 			// is rejected.
-			System.IO.Stream reader = (System.IO.Stream)ToLua.CheckObject<System.IO.Stream>(L, 1);
-			System.String fileName = ToLua.CheckString(L, 2);
-			GameUtils.UnzipOneFile(reader, fileName);
+			System.IO.Stream inputStream = (System.IO.Stream)ToLua.CheckObject<System.IO.Stream>(L, 1);
+			System.String outPath = ToLua.CheckString(L, 2);
+			GameUtils.UnzipOneFile(inputStream, outPath);
 			return 0;
 		}
 		catch(Exception e)
@@ -1634,8 +1630,8 @@ public class GameUtilsWrap
 			ToLua.CheckArgsCount(L, 1);
 			// The ID string goes to the helper as given. This wrapper does no trimming or format
 			// check.
-			System.String IdSrc = ToLua.CheckString(L, 1);
-			System.Boolean o = GameUtils.CheckIDCard(IdSrc);
+			System.String id = ToLua.CheckString(L, 1);
+			System.Boolean o = GameUtils.CheckIDCard(id);
 			LuaDLL.lua_pushboolean(L, o);
 			return 1;
 		}
@@ -1707,9 +1703,9 @@ public class GameUtilsWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
-			// appPath is passed through unchanged, and nothing is returned to Lua.
-			System.String appPath = ToLua.CheckString(L, 1);
-			GameUtils.GoToApp(appPath);
+			// appUrl is passed through unchanged, and nothing is returned to Lua.
+			System.String appUrl = ToLua.CheckString(L, 1);
+			GameUtils.GoToApp(appUrl);
 			return 0;
 		}
 		catch(Exception e)
