@@ -17,7 +17,7 @@ public class LightningAnim : MonoBehaviour {
 
 	Material m_material;
 
-	float m_animOffset;
+	float m_frameInterval;
 	float m_animTime;
 
 	float m_subV;
@@ -33,11 +33,11 @@ public class LightningAnim : MonoBehaviour {
 
 	void Awake()
 	{
-		// vCount and vAnimSpeed are read only here, so later changes have no effect; vCount must
-		// be positive.
+		// vAnimSpeed is read only here; vCount is read here for the frame height and again in
+		// Update for the cycle length. vCount must be positive.
 		m_subV = 1f / vCount;
 		// Frame time in seconds: 30 gives about 0.033 s per frame.
-		m_animOffset = 1f / vAnimSpeed;
+		m_frameInterval = 1f / vAnimSpeed;
 		// render.material gives this renderer its own material copy, so offset changes don't reach
 		// other beams.
 		m_material = render.material;
@@ -112,7 +112,7 @@ public class LightningAnim : MonoBehaviour {
 		CheckUpdatePosition();
 
 		m_animTime += Time.deltaTime;
-		if(m_animTime > m_animOffset)
+		if(m_animTime > m_frameInterval)
 		{
 			// Resetting to 0 instead of subtracting means at most one frame step per Update.
 			m_animTime = 0;

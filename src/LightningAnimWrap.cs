@@ -30,8 +30,8 @@ public class LightningAnimWrap
 		// exception crosses into native code.
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
-			if (num == 3)
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count == 3)
 			{
 				// Three stack values mean the instance plus two Transforms; CheckObject raises a
 				// Lua error if either end is not a Transform, so a number here never falls through
@@ -44,7 +44,7 @@ public class LightningAnimWrap
 			}
 			// Seven stack values mean the instance plus from x, y, z and to x, y, z in that order;
 			// any other count, including a lone instance, ends in the error below.
-			if (num == 7)
+			if (count == 7)
 			{
 				LightningAnim anim = (LightningAnim)LuaInterface.ToLua.CheckObject<LightningAnim>(L, 1);
 				// Lua numbers arrive as double and are narrowed to float, so very large or very
@@ -62,8 +62,7 @@ public class LightningAnimWrap
 		}
 		catch (System.Exception e)
 		{
-			// No instance or message is passed, so the error text comes only from the exception.
-			return LuaInterface.LuaDLL.toluaL_exception(L, e, null, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
@@ -84,7 +83,7 @@ public class LightningAnimWrap
 		}
 		catch (System.Exception e)
 		{
-			return LuaInterface.LuaDLL.toluaL_exception(L, e, null, null);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
@@ -103,8 +102,8 @@ public class LightningAnimWrap
 		}
 		catch (System.Exception e)
 		{
-			// obj is passed so the error can tell a nil or destroyed instance apart from a failure
-			// inside the property itself.
+			// obj is passed so a nil instance gets the 'attempt to index' message instead of the
+			// exception's.
 			return LuaInterface.LuaDLL.toluaL_exception(L, e, obj, "attempt to index pxRatio on a nil value");
 		}
 	}
@@ -170,9 +169,8 @@ public class LightningAnimWrap
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			LightningAnim anim = (LightningAnim)obj;
 			UnityEngine.Transform mLightBallFrom = anim.mLightBallFrom;
-			// Pushing as UnityEngine.Object lets a destroyed Transform reach Lua as nil instead of
-			// as a stale reference.
-			LuaInterface.ToLua.Push(L, (UnityEngine.Object)mLightBallFrom);
+			// A destroyed Transform reaches Lua as nil instead of as a stale reference.
+			LuaInterface.ToLua.Push(L, mLightBallFrom);
 			return 1;
 		}
 		catch (System.Exception e)
@@ -189,7 +187,7 @@ public class LightningAnimWrap
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			LightningAnim anim = (LightningAnim)obj;
 			UnityEngine.Transform mLightBallTo = anim.mLightBallTo;
-			LuaInterface.ToLua.Push(L, (UnityEngine.Object)mLightBallTo);
+			LuaInterface.ToLua.Push(L, mLightBallTo);
 			return 1;
 		}
 		catch (System.Exception e)

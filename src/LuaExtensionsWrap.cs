@@ -47,10 +47,10 @@ public class LuaExtensionsWrap
 		try
 		{
 			// The count includes the target object, so 2 means the object plus x only.
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			// GameObject is not a Component, so at most one of each Component/GameObject pair can
 			// match, and their order is free. Omitted y and z are passed as 0.
-			if (num == 2 && TypeChecker.CheckTypes<Component, float>(L, 1))
+			if (count == 2 && TypeChecker.CheckTypes<Component, float>(L, 1))
 			{
 				Component comp = (Component)ToLua.ToObject(L, 1);
 				// The types were already checked above, so the unchecked conversion is used here.
@@ -59,45 +59,45 @@ public class LuaExtensionsWrap
 				LuaExtensions.SetPos(comp, x, 0f, 0f);
 				return 0;
 			}
-			if (num == 2 && TypeChecker.CheckTypes<GameObject, float>(L, 1))
+			if (count == 2 && TypeChecker.CheckTypes<GameObject, float>(L, 1))
 			{
 				GameObject go = (GameObject)ToLua.ToObject(L, 1);
-				float x2 = (float)LuaDLL.lua_tonumber(L, 2);
-				LuaExtensions.SetPos(go, x2, 0f, 0f);
+				float x = (float)LuaDLL.lua_tonumber(L, 2);
+				LuaExtensions.SetPos(go, x, 0f, 0f);
 				return 0;
 			}
-			if (num == 3 && TypeChecker.CheckTypes<GameObject, float, float>(L, 1))
+			if (count == 3 && TypeChecker.CheckTypes<GameObject, float, float>(L, 1))
 			{
-				GameObject go2 = (GameObject)ToLua.ToObject(L, 1);
-				float x3 = (float)LuaDLL.lua_tonumber(L, 2);
+				GameObject go = (GameObject)ToLua.ToObject(L, 1);
+				float x = (float)LuaDLL.lua_tonumber(L, 2);
 				float y = (float)LuaDLL.lua_tonumber(L, 3);
-				LuaExtensions.SetPos(go2, x3, y, 0f);
+				LuaExtensions.SetPos(go, x, y, 0f);
 				return 0;
 			}
-			if (num == 3 && TypeChecker.CheckTypes<Component, float, float>(L, 1))
+			if (count == 3 && TypeChecker.CheckTypes<Component, float, float>(L, 1))
 			{
-				Component comp2 = (Component)ToLua.ToObject(L, 1);
-				float x4 = (float)LuaDLL.lua_tonumber(L, 2);
-				float y2 = (float)LuaDLL.lua_tonumber(L, 3);
-				LuaExtensions.SetPos(comp2, x4, y2, 0f);
+				Component comp = (Component)ToLua.ToObject(L, 1);
+				float x = (float)LuaDLL.lua_tonumber(L, 2);
+				float y = (float)LuaDLL.lua_tonumber(L, 3);
+				LuaExtensions.SetPos(comp, x, y, 0f);
 				return 0;
 			}
-			if (num == 4 && TypeChecker.CheckTypes<Component, float, float, float>(L, 1))
+			if (count == 4 && TypeChecker.CheckTypes<Component, float, float, float>(L, 1))
 			{
-				Component comp3 = (Component)ToLua.ToObject(L, 1);
-				float x5 = (float)LuaDLL.lua_tonumber(L, 2);
-				float y3 = (float)LuaDLL.lua_tonumber(L, 3);
+				Component comp = (Component)ToLua.ToObject(L, 1);
+				float x = (float)LuaDLL.lua_tonumber(L, 2);
+				float y = (float)LuaDLL.lua_tonumber(L, 3);
 				float z = (float)LuaDLL.lua_tonumber(L, 4);
-				LuaExtensions.SetPos(comp3, x5, y3, z);
+				LuaExtensions.SetPos(comp, x, y, z);
 				return 0;
 			}
-			if (num == 4 && TypeChecker.CheckTypes<GameObject, float, float, float>(L, 1))
+			if (count == 4 && TypeChecker.CheckTypes<GameObject, float, float, float>(L, 1))
 			{
-				GameObject go3 = (GameObject)ToLua.ToObject(L, 1);
-				float x6 = (float)LuaDLL.lua_tonumber(L, 2);
-				float y4 = (float)LuaDLL.lua_tonumber(L, 3);
-				float z2 = (float)LuaDLL.lua_tonumber(L, 4);
-				LuaExtensions.SetPos(go3, x6, y4, z2);
+				GameObject go = (GameObject)ToLua.ToObject(L, 1);
+				float x = (float)LuaDLL.lua_tonumber(L, 2);
+				float y = (float)LuaDLL.lua_tonumber(L, 3);
+				float z = (float)LuaDLL.lua_tonumber(L, 4);
+				LuaExtensions.SetPos(go, x, y, z);
 				return 0;
 			}
 			// This is reached when no count and type combination matched, including calls with 1
@@ -115,39 +115,39 @@ public class LuaExtensionsWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			// A MaskableGraphic is also a Component, so with 2 arguments this branch is tested
-			// first.
-			if (num == 2 && TypeChecker.CheckTypes<Component, float>(L, 1))
+			int count = LuaDLL.lua_gettop(L);
+			// Because a MaskableGraphic is also a Component, with 2 arguments this branch takes
+			// graphics too and the next one is never reached.
+			if (count == 2 && TypeChecker.CheckTypes<Component, float>(L, 1))
 			{
 				Component comp = (Component)ToLua.ToObject(L, 1);
 				float width = (float)LuaDLL.lua_tonumber(L, 2);
 				LuaExtensions.SetSize(comp, width, 0f);
 				return 0;
 			}
-			if (num == 2 && TypeChecker.CheckTypes<MaskableGraphic, float>(L, 1))
+			if (count == 2 && TypeChecker.CheckTypes<MaskableGraphic, float>(L, 1))
 			{
 				MaskableGraphic graphic = (MaskableGraphic)ToLua.ToObject(L, 1);
-				float width2 = (float)LuaDLL.lua_tonumber(L, 2);
-				LuaExtensions.SetSize(graphic, width2, 0f);
+				float width = (float)LuaDLL.lua_tonumber(L, 2);
+				LuaExtensions.SetSize(graphic, width, 0f);
 				return 0;
 			}
 			// With 3 arguments, MaskableGraphic is tested before Component. Because it is a
 			// Component, swapping the order would send graphics to the Component overload.
-			if (num == 3 && TypeChecker.CheckTypes<MaskableGraphic, float, float>(L, 1))
+			if (count == 3 && TypeChecker.CheckTypes<MaskableGraphic, float, float>(L, 1))
 			{
-				MaskableGraphic graphic2 = (MaskableGraphic)ToLua.ToObject(L, 1);
-				float width3 = (float)LuaDLL.lua_tonumber(L, 2);
+				MaskableGraphic graphic = (MaskableGraphic)ToLua.ToObject(L, 1);
+				float width = (float)LuaDLL.lua_tonumber(L, 2);
 				float height = (float)LuaDLL.lua_tonumber(L, 3);
-				LuaExtensions.SetSize(graphic2, width3, height);
+				LuaExtensions.SetSize(graphic, width, height);
 				return 0;
 			}
-			if (num == 3 && TypeChecker.CheckTypes<Component, float, float>(L, 1))
+			if (count == 3 && TypeChecker.CheckTypes<Component, float, float>(L, 1))
 			{
-				Component comp2 = (Component)ToLua.ToObject(L, 1);
-				float width4 = (float)LuaDLL.lua_tonumber(L, 2);
-				float height2 = (float)LuaDLL.lua_tonumber(L, 3);
-				LuaExtensions.SetSize(comp2, width4, height2);
+				Component comp = (Component)ToLua.ToObject(L, 1);
+				float width = (float)LuaDLL.lua_tonumber(L, 2);
+				float height = (float)LuaDLL.lua_tonumber(L, 3);
+				LuaExtensions.SetSize(comp, width, height);
 				return 0;
 			}
 			return LuaDLL.luaL_throw(L, "invalid arguments to method: LuaExtensions.SetSize");
@@ -163,10 +163,10 @@ public class LuaExtensionsWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			// Unlike SetPos, there is no up-front type check. CheckObject and luaL_checknumber
 			// raise a Lua error for a wrong-typed argument.
-			if (num == 2)
+			if (count == 2)
 			{
 				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
 				float x = (float)LuaDLL.luaL_checknumber(L, 2);
@@ -174,12 +174,12 @@ public class LuaExtensionsWrap
 				LuaExtensions.SetAnchPos(comp, x, 0f);
 				return 0;
 			}
-			if (num == 3)
+			if (count == 3)
 			{
-				Component comp2 = (Component)ToLua.CheckObject<Component>(L, 1);
-				float x2 = (float)LuaDLL.luaL_checknumber(L, 2);
+				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
+				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				float y = (float)LuaDLL.luaL_checknumber(L, 3);
-				LuaExtensions.SetAnchPos(comp2, x2, y);
+				LuaExtensions.SetAnchPos(comp, x, y);
 				return 0;
 			}
 			// Any count other than 2 or 3 ends here.
@@ -196,20 +196,20 @@ public class LuaExtensionsWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
 				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				LuaExtensions.SetAnchorMin(comp, x, 0f);
 				return 0;
 			}
-			if (num == 3)
+			if (count == 3)
 			{
-				Component comp2 = (Component)ToLua.CheckObject<Component>(L, 1);
-				float x2 = (float)LuaDLL.luaL_checknumber(L, 2);
+				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
+				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				float y = (float)LuaDLL.luaL_checknumber(L, 3);
-				LuaExtensions.SetAnchorMin(comp2, x2, y);
+				LuaExtensions.SetAnchorMin(comp, x, y);
 				return 0;
 			}
 			return LuaDLL.luaL_throw(L, "invalid arguments to method: LuaExtensions.SetAnchorMin");
@@ -225,20 +225,20 @@ public class LuaExtensionsWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
 				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				LuaExtensions.SetAnchorMax(comp, x, 0f);
 				return 0;
 			}
-			if (num == 3)
+			if (count == 3)
 			{
-				Component comp2 = (Component)ToLua.CheckObject<Component>(L, 1);
-				float x2 = (float)LuaDLL.luaL_checknumber(L, 2);
+				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
+				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				float y = (float)LuaDLL.luaL_checknumber(L, 3);
-				LuaExtensions.SetAnchorMax(comp2, x2, y);
+				LuaExtensions.SetAnchorMax(comp, x, y);
 				return 0;
 			}
 			return LuaDLL.luaL_throw(L, "invalid arguments to method: LuaExtensions.SetAnchorMax");
@@ -254,20 +254,20 @@ public class LuaExtensionsWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
 				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				LuaExtensions.SetOffsetMin(comp, x, 0f);
 				return 0;
 			}
-			if (num == 3)
+			if (count == 3)
 			{
-				Component comp2 = (Component)ToLua.CheckObject<Component>(L, 1);
-				float x2 = (float)LuaDLL.luaL_checknumber(L, 2);
+				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
+				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				float y = (float)LuaDLL.luaL_checknumber(L, 3);
-				LuaExtensions.SetOffsetMin(comp2, x2, y);
+				LuaExtensions.SetOffsetMin(comp, x, y);
 				return 0;
 			}
 			return LuaDLL.luaL_throw(L, "invalid arguments to method: LuaExtensions.SetOffsetMin");
@@ -283,20 +283,20 @@ public class LuaExtensionsWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
 				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				LuaExtensions.SetOffsetMax(comp, x, 0f);
 				return 0;
 			}
-			if (num == 3)
+			if (count == 3)
 			{
-				Component comp2 = (Component)ToLua.CheckObject<Component>(L, 1);
-				float x2 = (float)LuaDLL.luaL_checknumber(L, 2);
+				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
+				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				float y = (float)LuaDLL.luaL_checknumber(L, 3);
-				LuaExtensions.SetOffsetMax(comp2, x2, y);
+				LuaExtensions.SetOffsetMax(comp, x, y);
 				return 0;
 			}
 			return LuaDLL.luaL_throw(L, "invalid arguments to method: LuaExtensions.SetOffsetMax");
@@ -312,20 +312,20 @@ public class LuaExtensionsWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 2)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 2)
 			{
 				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
 				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				LuaExtensions.SetAnchPivot(comp, x, 0f);
 				return 0;
 			}
-			if (num == 3)
+			if (count == 3)
 			{
-				Component comp2 = (Component)ToLua.CheckObject<Component>(L, 1);
-				float x2 = (float)LuaDLL.luaL_checknumber(L, 2);
+				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
+				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				float y = (float)LuaDLL.luaL_checknumber(L, 3);
-				LuaExtensions.SetAnchPivot(comp2, x2, y);
+				LuaExtensions.SetAnchPivot(comp, x, y);
 				return 0;
 			}
 			return LuaDLL.luaL_throw(L, "invalid arguments to method: LuaExtensions.SetAnchPivot");
@@ -341,31 +341,31 @@ public class LuaExtensionsWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			// Omitted scale axes default to 1, not 0, so SetScale(c, 2) forwards (2, 1, 1) and
 			// SetScale(c, 2, 3) forwards (2, 3, 1).
-			if (num == 2)
+			if (count == 2)
 			{
 				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
 				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				LuaExtensions.SetScale(comp, x, 1f, 1f);
 				return 0;
 			}
-			if (num == 3)
+			if (count == 3)
 			{
-				Component comp2 = (Component)ToLua.CheckObject<Component>(L, 1);
-				float x2 = (float)LuaDLL.luaL_checknumber(L, 2);
+				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
+				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				float y = (float)LuaDLL.luaL_checknumber(L, 3);
-				LuaExtensions.SetScale(comp2, x2, y, 1f);
+				LuaExtensions.SetScale(comp, x, y, 1f);
 				return 0;
 			}
-			if (num == 4)
+			if (count == 4)
 			{
-				Component comp3 = (Component)ToLua.CheckObject<Component>(L, 1);
-				float x3 = (float)LuaDLL.luaL_checknumber(L, 2);
-				float y2 = (float)LuaDLL.luaL_checknumber(L, 3);
+				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
+				float x = (float)LuaDLL.luaL_checknumber(L, 2);
+				float y = (float)LuaDLL.luaL_checknumber(L, 3);
 				float z = (float)LuaDLL.luaL_checknumber(L, 4);
-				LuaExtensions.SetScale(comp3, x3, y2, z);
+				LuaExtensions.SetScale(comp, x, y, z);
 				return 0;
 			}
 			// Any count other than 2 to 4 ends here.
@@ -382,30 +382,30 @@ public class LuaExtensionsWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			// Omitted axes are forwarded as 0.
-			if (num == 2)
+			if (count == 2)
 			{
 				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
 				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				LuaExtensions.AddPos(comp, x, 0f, 0f);
 				return 0;
 			}
-			if (num == 3)
+			if (count == 3)
 			{
-				Component comp2 = (Component)ToLua.CheckObject<Component>(L, 1);
-				float x2 = (float)LuaDLL.luaL_checknumber(L, 2);
+				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
+				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				float y = (float)LuaDLL.luaL_checknumber(L, 3);
-				LuaExtensions.AddPos(comp2, x2, y, 0f);
+				LuaExtensions.AddPos(comp, x, y, 0f);
 				return 0;
 			}
-			if (num == 4)
+			if (count == 4)
 			{
-				Component comp3 = (Component)ToLua.CheckObject<Component>(L, 1);
-				float x3 = (float)LuaDLL.luaL_checknumber(L, 2);
-				float y2 = (float)LuaDLL.luaL_checknumber(L, 3);
+				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
+				float x = (float)LuaDLL.luaL_checknumber(L, 2);
+				float y = (float)LuaDLL.luaL_checknumber(L, 3);
 				float z = (float)LuaDLL.luaL_checknumber(L, 4);
-				LuaExtensions.AddPos(comp3, x3, y2, z);
+				LuaExtensions.AddPos(comp, x, y, z);
 				return 0;
 			}
 			return LuaDLL.luaL_throw(L, "invalid arguments to method: LuaExtensions.AddPos");
@@ -421,30 +421,30 @@ public class LuaExtensionsWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			// Omitted angles are forwarded as 0, so SetRotation(c, 90) forwards (90, 0, 0).
-			if (num == 2)
+			if (count == 2)
 			{
 				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
 				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				LuaExtensions.SetRotation(comp, x, 0f, 0f);
 				return 0;
 			}
-			if (num == 3)
+			if (count == 3)
 			{
-				Component comp2 = (Component)ToLua.CheckObject<Component>(L, 1);
-				float x2 = (float)LuaDLL.luaL_checknumber(L, 2);
+				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
+				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				float y = (float)LuaDLL.luaL_checknumber(L, 3);
-				LuaExtensions.SetRotation(comp2, x2, y, 0f);
+				LuaExtensions.SetRotation(comp, x, y, 0f);
 				return 0;
 			}
-			if (num == 4)
+			if (count == 4)
 			{
-				Component comp3 = (Component)ToLua.CheckObject<Component>(L, 1);
-				float x3 = (float)LuaDLL.luaL_checknumber(L, 2);
-				float y2 = (float)LuaDLL.luaL_checknumber(L, 3);
+				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
+				float x = (float)LuaDLL.luaL_checknumber(L, 2);
+				float y = (float)LuaDLL.luaL_checknumber(L, 3);
 				float z = (float)LuaDLL.luaL_checknumber(L, 4);
-				LuaExtensions.SetRotation(comp3, x3, y2, z);
+				LuaExtensions.SetRotation(comp, x, y, z);
 				return 0;
 			}
 			return LuaDLL.luaL_throw(L, "invalid arguments to method: LuaExtensions.SetRotation");
@@ -460,30 +460,30 @@ public class LuaExtensionsWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			// Omitted axes are forwarded as 0.
-			if (num == 2)
+			if (count == 2)
 			{
 				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
 				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				LuaExtensions.AddRotation(comp, x, 0f, 0f);
 				return 0;
 			}
-			if (num == 3)
+			if (count == 3)
 			{
-				Component comp2 = (Component)ToLua.CheckObject<Component>(L, 1);
-				float x2 = (float)LuaDLL.luaL_checknumber(L, 2);
+				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
+				float x = (float)LuaDLL.luaL_checknumber(L, 2);
 				float y = (float)LuaDLL.luaL_checknumber(L, 3);
-				LuaExtensions.AddRotation(comp2, x2, y, 0f);
+				LuaExtensions.AddRotation(comp, x, y, 0f);
 				return 0;
 			}
-			if (num == 4)
+			if (count == 4)
 			{
-				Component comp3 = (Component)ToLua.CheckObject<Component>(L, 1);
-				float x3 = (float)LuaDLL.luaL_checknumber(L, 2);
-				float y2 = (float)LuaDLL.luaL_checknumber(L, 3);
+				Component comp = (Component)ToLua.CheckObject<Component>(L, 1);
+				float x = (float)LuaDLL.luaL_checknumber(L, 2);
+				float y = (float)LuaDLL.luaL_checknumber(L, 3);
 				float z = (float)LuaDLL.luaL_checknumber(L, 4);
-				LuaExtensions.AddRotation(comp3, x3, y2, z);
+				LuaExtensions.AddRotation(comp, x, y, z);
 				return 0;
 			}
 			return LuaDLL.luaL_throw(L, "invalid arguments to method: LuaExtensions.AddRotation");
@@ -499,21 +499,21 @@ public class LuaExtensionsWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			// The bool slot is type-checked first, so the conversion below only ever sees a Lua
 			// boolean.
-			if (num == 2 && TypeChecker.CheckTypes<Component, bool>(L, 1))
+			if (count == 2 && TypeChecker.CheckTypes<Component, bool>(L, 1))
 			{
 				Component comp = (Component)ToLua.ToObject(L, 1);
 				bool active = LuaDLL.lua_toboolean(L, 2);
 				LuaExtensions.OnSetActive(comp, active);
 				return 0;
 			}
-			if (num == 2 && TypeChecker.CheckTypes<GameObject, bool>(L, 1))
+			if (count == 2 && TypeChecker.CheckTypes<GameObject, bool>(L, 1))
 			{
 				GameObject go = (GameObject)ToLua.ToObject(L, 1);
-				bool active2 = LuaDLL.lua_toboolean(L, 2);
-				LuaExtensions.OnSetActive(go, active2);
+				bool active = LuaDLL.lua_toboolean(L, 2);
+				LuaExtensions.OnSetActive(go, active);
 				return 0;
 			}
 			return LuaDLL.luaL_throw(L, "invalid arguments to method: LuaExtensions.OnSetActive");

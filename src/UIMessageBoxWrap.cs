@@ -41,12 +41,13 @@ public class UIMessageBoxWrap
 		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
 			// Overloads are picked by argument count, then by the types from position 2 on, and
-			// the first branch whose check passes wins. With two or three arguments the delegate
-			// test comes before the string test. Reordering the branches therefore changes which
-			// Show overload gets a value that passes both checks.
-			if (num == 1)
+			// the first branch whose check passes wins. With two arguments the delegate test comes
+			// before the string test; with three or four the string form is tested first.
+			// Reordering the branches therefore changes which Show overload gets a value that
+			// passes both checks.
+			if (count == 1)
 			{
 				// With one argument there is no type test up front. A non-string fails here and
 				// reaches Lua as an error through the catch below.
@@ -57,74 +58,74 @@ public class UIMessageBoxWrap
 				// the new box, 0 in the void methods.
 				result = 1;
 			}
-			else if (num == 2 && LuaInterface.TypeChecker.CheckTypes<UIMessageBox.OnBtnClick>(L, 2))
+			else if (count == 2 && LuaInterface.TypeChecker.CheckTypes<UIMessageBox.OnBtnClick>(L, 2))
 			{
-				string msg2 = LuaInterface.ToLua.CheckString(L, 1);
+				string msg = LuaInterface.ToLua.CheckString(L, 1);
 				UIMessageBox.OnBtnClick onClickBtn = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.ToObject(L, 2);
-				UIMessageBox o2 = UIMessageBox.Show(msg2, onClickBtn);
-				LuaInterface.ToLua.Push(L, o2);
+				UIMessageBox o = UIMessageBox.Show(msg, onClickBtn);
+				LuaInterface.ToLua.Push(L, o);
 				result = 1;
 			}
-			else if (num == 2 && LuaInterface.TypeChecker.CheckTypes<string>(L, 2))
+			else if (count == 2 && LuaInterface.TypeChecker.CheckTypes<string>(L, 2))
 			{
-				string msg3 = LuaInterface.ToLua.CheckString(L, 1);
+				string msg = LuaInterface.ToLua.CheckString(L, 1);
 				// Position 2 has already passed the string check, so it is read with ToString and
 				// not checked again.
 				string title = LuaInterface.ToLua.ToString(L, 2);
-				UIMessageBox o3 = UIMessageBox.Show(msg3, title);
-				LuaInterface.ToLua.Push(L, o3);
+				UIMessageBox o = UIMessageBox.Show(msg, title);
+				LuaInterface.ToLua.Push(L, o);
 				result = 1;
 			}
-			else if (num == 3 && LuaInterface.TypeChecker.CheckTypes<string, UIMessageBox.OnBtnClick>(L, 2))
+			else if (count == 3 && LuaInterface.TypeChecker.CheckTypes<string, UIMessageBox.OnBtnClick>(L, 2))
 			{
-				string msg4 = LuaInterface.ToLua.CheckString(L, 1);
-				string title2 = LuaInterface.ToLua.ToString(L, 2);
-				UIMessageBox.OnBtnClick onClickBtn2 = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.ToObject(L, 3);
-				UIMessageBox o4 = UIMessageBox.Show(msg4, title2, onClickBtn2);
-				LuaInterface.ToLua.Push(L, o4);
+				string msg = LuaInterface.ToLua.CheckString(L, 1);
+				string title = LuaInterface.ToLua.ToString(L, 2);
+				UIMessageBox.OnBtnClick onClickBtn = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.ToObject(L, 3);
+				UIMessageBox o = UIMessageBox.Show(msg, title, onClickBtn);
+				LuaInterface.ToLua.Push(L, o);
 				result = 1;
 			}
-			else if (num == 3 && LuaInterface.TypeChecker.CheckTypes<UIMessageBox.OnBtnClick, UIMessageBox.OnBtnClick>(L, 2))
+			else if (count == 3 && LuaInterface.TypeChecker.CheckTypes<UIMessageBox.OnBtnClick, UIMessageBox.OnBtnClick>(L, 2))
 			{
-				string msg5 = LuaInterface.ToLua.CheckString(L, 1);
-				UIMessageBox.OnBtnClick onClickBtn3 = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.ToObject(L, 2);
+				string msg = LuaInterface.ToLua.CheckString(L, 1);
+				UIMessageBox.OnBtnClick onClickBtn = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.ToObject(L, 2);
 				UIMessageBox.OnBtnClick onClickBtn_Cancel = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.ToObject(L, 3);
-				UIMessageBox o5 = UIMessageBox.Show(msg5, onClickBtn3, onClickBtn_Cancel);
-				LuaInterface.ToLua.Push(L, o5);
+				UIMessageBox o = UIMessageBox.Show(msg, onClickBtn, onClickBtn_Cancel);
+				LuaInterface.ToLua.Push(L, o);
 				result = 1;
 			}
-			else if (num == 4 && LuaInterface.TypeChecker.CheckTypes<string, UIMessageBox.OnBtnClick, UIMessageBox.OnBtnClick>(L, 2))
+			else if (count == 4 && LuaInterface.TypeChecker.CheckTypes<string, UIMessageBox.OnBtnClick, UIMessageBox.OnBtnClick>(L, 2))
 			{
-				string msg6 = LuaInterface.ToLua.CheckString(L, 1);
-				string title3 = LuaInterface.ToLua.ToString(L, 2);
-				UIMessageBox.OnBtnClick onClickBtn4 = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.ToObject(L, 3);
-				UIMessageBox.OnBtnClick onClickBtn_Cancel2 = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.ToObject(L, 4);
-				UIMessageBox o6 = UIMessageBox.Show(msg6, title3, onClickBtn4, onClickBtn_Cancel2);
-				LuaInterface.ToLua.Push(L, o6);
+				string msg = LuaInterface.ToLua.CheckString(L, 1);
+				string title = LuaInterface.ToLua.ToString(L, 2);
+				UIMessageBox.OnBtnClick onClickBtn = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.ToObject(L, 3);
+				UIMessageBox.OnBtnClick onClickBtn_Cancel = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.ToObject(L, 4);
+				UIMessageBox o = UIMessageBox.Show(msg, title, onClickBtn, onClickBtn_Cancel);
+				LuaInterface.ToLua.Push(L, o);
 				result = 1;
 			}
-			else if (num == 4 && LuaInterface.TypeChecker.CheckTypes<UIMessageBox.OnBtnClick, UIMessageBox.OnBtnClick, UIMessageBox.OnToggleSet>(L, 2))
+			else if (count == 4 && LuaInterface.TypeChecker.CheckTypes<UIMessageBox.OnBtnClick, UIMessageBox.OnBtnClick, UIMessageBox.OnToggleSet>(L, 2))
 			{
-				string msg7 = LuaInterface.ToLua.CheckString(L, 1);
-				UIMessageBox.OnBtnClick onClickBtn5 = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.ToObject(L, 2);
-				UIMessageBox.OnBtnClick onClickBtn_Cancel3 = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.ToObject(L, 3);
+				string msg = LuaInterface.ToLua.CheckString(L, 1);
+				UIMessageBox.OnBtnClick onClickBtn = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.ToObject(L, 2);
+				UIMessageBox.OnBtnClick onClickBtn_Cancel = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.ToObject(L, 3);
 				UIMessageBox.OnToggleSet onToogleSet = (UIMessageBox.OnToggleSet)LuaInterface.ToLua.ToObject(L, 4);
-				UIMessageBox o7 = UIMessageBox.Show(msg7, onClickBtn5, onClickBtn_Cancel3, onToogleSet);
-				LuaInterface.ToLua.Push(L, o7);
+				UIMessageBox o = UIMessageBox.Show(msg, onClickBtn, onClickBtn_Cancel, onToogleSet);
+				LuaInterface.ToLua.Push(L, o);
 				result = 1;
 			}
-			else if (num == 5)
+			else if (count == 5)
 			{
 				// Five arguments take this branch with no type test up front. Each Check call
 				// raises its own error on a wrong type instead of falling through to the
 				// invalid-arguments message.
-				string msg8 = LuaInterface.ToLua.CheckString(L, 1);
-				string title4 = LuaInterface.ToLua.CheckString(L, 2);
-				UIMessageBox.OnBtnClick onClickBtn6 = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.CheckDelegate<UIMessageBox.OnBtnClick>(L, 3);
-				UIMessageBox.OnBtnClick onClickBtn_Cancel4 = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.CheckDelegate<UIMessageBox.OnBtnClick>(L, 4);
-				UIMessageBox.OnToggleSet onToogleSet2 = (UIMessageBox.OnToggleSet)LuaInterface.ToLua.CheckDelegate<UIMessageBox.OnToggleSet>(L, 5);
-				UIMessageBox o8 = UIMessageBox.Show(msg8, title4, onClickBtn6, onClickBtn_Cancel4, onToogleSet2);
-				LuaInterface.ToLua.Push(L, o8);
+				string msg = LuaInterface.ToLua.CheckString(L, 1);
+				string title = LuaInterface.ToLua.CheckString(L, 2);
+				UIMessageBox.OnBtnClick onClickBtn = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.CheckDelegate<UIMessageBox.OnBtnClick>(L, 3);
+				UIMessageBox.OnBtnClick onClickBtn_Cancel = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.CheckDelegate<UIMessageBox.OnBtnClick>(L, 4);
+				UIMessageBox.OnToggleSet onToogleSet = (UIMessageBox.OnToggleSet)LuaInterface.ToLua.CheckDelegate<UIMessageBox.OnToggleSet>(L, 5);
+				UIMessageBox o = UIMessageBox.Show(msg, title, onClickBtn, onClickBtn_Cancel, onToogleSet);
+				LuaInterface.ToLua.Push(L, o);
 				result = 1;
 			}
 			else
@@ -138,7 +139,7 @@ public class UIMessageBoxWrap
 		{
 			// Exceptions must not cross into native Lua code, so every entry point turns them into
 			// a Lua error in a catch like this one.
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
 		return result;
 	}
@@ -151,13 +152,13 @@ public class UIMessageBoxWrap
 		{
 			// The box must be the only argument, so Lua has to call this with a colon.
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
-			UIMessageBox uIMessageBox = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
-			uIMessageBox.DestroySelf();
+			UIMessageBox obj = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
+			obj.DestroySelf();
 			result = 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
 		return result;
 	}
@@ -169,13 +170,13 @@ public class UIMessageBoxWrap
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
-			UIMessageBox uIMessageBox = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
-			uIMessageBox.OnToggleValueChange();
+			UIMessageBox obj = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
+			obj.OnToggleValueChange();
 			result = 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
 		return result;
 	}
@@ -187,13 +188,13 @@ public class UIMessageBoxWrap
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
-			UIMessageBox uIMessageBox = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
-			uIMessageBox.OnClickSureBtn();
+			UIMessageBox obj = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
+			obj.OnClickSureBtn();
 			result = 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
 		return result;
 	}
@@ -205,13 +206,13 @@ public class UIMessageBoxWrap
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
-			UIMessageBox uIMessageBox = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
-			uIMessageBox.OnClickCancelBtn();
+			UIMessageBox obj = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
+			obj.OnClickCancelBtn();
 			result = 0;
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
 		return result;
 	}
@@ -222,59 +223,59 @@ public class UIMessageBoxWrap
 		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
 			// Unlike Show, Init dispatches on count alone. Position 1 is the box itself, so Lua
 			// calls it with a colon. Missing text becomes string.Empty and missing callbacks
 			// become null. For example, box:Init("Hi") calls Init("Hi", "", null, null, null).
-			if (num == 1)
+			if (count == 1)
 			{
-				UIMessageBox uIMessageBox = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
-				uIMessageBox.Init(string.Empty, string.Empty, null, null, null);
+				UIMessageBox obj = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
+				obj.Init(string.Empty, string.Empty, null, null, null);
 				result = 0;
 			}
-			else if (num == 2)
+			else if (count == 2)
 			{
-				UIMessageBox uIMessageBox2 = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
+				UIMessageBox obj = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
 				string msg = LuaInterface.ToLua.CheckString(L, 2);
-				uIMessageBox2.Init(msg, string.Empty, null, null, null);
+				obj.Init(msg, string.Empty, null, null, null);
 				result = 0;
 			}
-			else if (num == 3)
+			else if (count == 3)
 			{
-				UIMessageBox uIMessageBox3 = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
-				string msg2 = LuaInterface.ToLua.CheckString(L, 2);
+				UIMessageBox obj = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
+				string msg = LuaInterface.ToLua.CheckString(L, 2);
 				string title = LuaInterface.ToLua.CheckString(L, 3);
-				uIMessageBox3.Init(msg2, title, null, null, null);
+				obj.Init(msg, title, null, null, null);
 				result = 0;
 			}
-			else if (num == 4)
+			else if (count == 4)
 			{
-				UIMessageBox uIMessageBox4 = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
-				string msg3 = LuaInterface.ToLua.CheckString(L, 2);
-				string title2 = LuaInterface.ToLua.CheckString(L, 3);
+				UIMessageBox obj = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
+				string msg = LuaInterface.ToLua.CheckString(L, 2);
+				string title = LuaInterface.ToLua.CheckString(L, 3);
 				UIMessageBox.OnBtnClick onClickBtn = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.CheckDelegate<UIMessageBox.OnBtnClick>(L, 4);
-				uIMessageBox4.Init(msg3, title2, onClickBtn, null, null);
+				obj.Init(msg, title, onClickBtn, null, null);
 				result = 0;
 			}
-			else if (num == 5)
+			else if (count == 5)
 			{
-				UIMessageBox uIMessageBox5 = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
-				string msg4 = LuaInterface.ToLua.CheckString(L, 2);
-				string title3 = LuaInterface.ToLua.CheckString(L, 3);
-				UIMessageBox.OnBtnClick onClickBtn2 = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.CheckDelegate<UIMessageBox.OnBtnClick>(L, 4);
+				UIMessageBox obj = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
+				string msg = LuaInterface.ToLua.CheckString(L, 2);
+				string title = LuaInterface.ToLua.CheckString(L, 3);
+				UIMessageBox.OnBtnClick onClickBtn = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.CheckDelegate<UIMessageBox.OnBtnClick>(L, 4);
 				UIMessageBox.OnBtnClick onClickBtn_Cancel = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.CheckDelegate<UIMessageBox.OnBtnClick>(L, 5);
-				uIMessageBox5.Init(msg4, title3, onClickBtn2, onClickBtn_Cancel, null);
+				obj.Init(msg, title, onClickBtn, onClickBtn_Cancel, null);
 				result = 0;
 			}
-			else if (num == 6)
+			else if (count == 6)
 			{
-				UIMessageBox uIMessageBox6 = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
-				string msg5 = LuaInterface.ToLua.CheckString(L, 2);
-				string title4 = LuaInterface.ToLua.CheckString(L, 3);
-				UIMessageBox.OnBtnClick onClickBtn3 = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.CheckDelegate<UIMessageBox.OnBtnClick>(L, 4);
-				UIMessageBox.OnBtnClick onClickBtn_Cancel2 = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.CheckDelegate<UIMessageBox.OnBtnClick>(L, 5);
+				UIMessageBox obj = (UIMessageBox)LuaInterface.ToLua.CheckObject<UIMessageBox>(L, 1);
+				string msg = LuaInterface.ToLua.CheckString(L, 2);
+				string title = LuaInterface.ToLua.CheckString(L, 3);
+				UIMessageBox.OnBtnClick onClickBtn = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.CheckDelegate<UIMessageBox.OnBtnClick>(L, 4);
+				UIMessageBox.OnBtnClick onClickBtn_Cancel = (UIMessageBox.OnBtnClick)LuaInterface.ToLua.CheckDelegate<UIMessageBox.OnBtnClick>(L, 5);
 				UIMessageBox.OnToggleSet onToogleSet = (UIMessageBox.OnToggleSet)LuaInterface.ToLua.CheckDelegate<UIMessageBox.OnToggleSet>(L, 6);
-				uIMessageBox6.Init(msg5, title4, onClickBtn3, onClickBtn_Cancel2, onToogleSet);
+				obj.Init(msg, title, onClickBtn, onClickBtn_Cancel, onToogleSet);
 				result = 0;
 			}
 			else
@@ -284,7 +285,7 @@ public class UIMessageBoxWrap
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
 		return result;
 	}
@@ -307,7 +308,7 @@ public class UIMessageBoxWrap
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
 		return result;
 	}
@@ -323,8 +324,8 @@ public class UIMessageBoxWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			UIMessageBox uIMessageBox = (UIMessageBox)obj;
-			UnityEngine.UI.Button sureButton = uIMessageBox.SureButton;
+			UIMessageBox box = (UIMessageBox)obj;
+			UnityEngine.UI.Button sureButton = box.SureButton;
 			LuaInterface.ToLua.Push(L, sureButton);
 			result = 1;
 		}
@@ -343,8 +344,8 @@ public class UIMessageBoxWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			UIMessageBox uIMessageBox = (UIMessageBox)obj;
-			UnityEngine.UI.Button cancelButton = uIMessageBox.CancelButton;
+			UIMessageBox box = (UIMessageBox)obj;
+			UnityEngine.UI.Button cancelButton = box.CancelButton;
 			LuaInterface.ToLua.Push(L, cancelButton);
 			result = 1;
 		}
@@ -363,8 +364,8 @@ public class UIMessageBoxWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			UIMessageBox uIMessageBox = (UIMessageBox)obj;
-			UnityEngine.UI.Text context = uIMessageBox.Context;
+			UIMessageBox box = (UIMessageBox)obj;
+			UnityEngine.UI.Text context = box.Context;
 			LuaInterface.ToLua.Push(L, context);
 			result = 1;
 		}
@@ -383,8 +384,8 @@ public class UIMessageBoxWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			UIMessageBox uIMessageBox = (UIMessageBox)obj;
-			UnityEngine.UI.Text title = uIMessageBox.Title;
+			UIMessageBox box = (UIMessageBox)obj;
+			UnityEngine.UI.Text title = box.Title;
 			LuaInterface.ToLua.Push(L, title);
 			result = 1;
 		}
@@ -403,8 +404,8 @@ public class UIMessageBoxWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			UIMessageBox uIMessageBox = (UIMessageBox)obj;
-			UnityEngine.UI.Toggle toggle_NotShow = uIMessageBox.Toggle_NotShow;
+			UIMessageBox box = (UIMessageBox)obj;
+			UnityEngine.UI.Toggle toggle_NotShow = box.Toggle_NotShow;
 			LuaInterface.ToLua.Push(L, toggle_NotShow);
 			result = 1;
 		}
@@ -423,11 +424,11 @@ public class UIMessageBoxWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			UIMessageBox uIMessageBox = (UIMessageBox)obj;
+			UIMessageBox box = (UIMessageBox)obj;
 			// The new value must check as a Button. Anything else raises a Lua error before the
 			// field is changed.
 			UnityEngine.UI.Button sureButton = (UnityEngine.UI.Button)LuaInterface.ToLua.CheckObject<UnityEngine.UI.Button>(L, 2);
-			uIMessageBox.SureButton = sureButton;
+			box.SureButton = sureButton;
 			result = 0;
 		}
 		catch (System.Exception e)
@@ -445,9 +446,9 @@ public class UIMessageBoxWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			UIMessageBox uIMessageBox = (UIMessageBox)obj;
+			UIMessageBox box = (UIMessageBox)obj;
 			UnityEngine.UI.Button cancelButton = (UnityEngine.UI.Button)LuaInterface.ToLua.CheckObject<UnityEngine.UI.Button>(L, 2);
-			uIMessageBox.CancelButton = cancelButton;
+			box.CancelButton = cancelButton;
 			result = 0;
 		}
 		catch (System.Exception e)
@@ -465,9 +466,9 @@ public class UIMessageBoxWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			UIMessageBox uIMessageBox = (UIMessageBox)obj;
+			UIMessageBox box = (UIMessageBox)obj;
 			UnityEngine.UI.Text context = (UnityEngine.UI.Text)LuaInterface.ToLua.CheckObject<UnityEngine.UI.Text>(L, 2);
-			uIMessageBox.Context = context;
+			box.Context = context;
 			result = 0;
 		}
 		catch (System.Exception e)
@@ -485,9 +486,9 @@ public class UIMessageBoxWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			UIMessageBox uIMessageBox = (UIMessageBox)obj;
+			UIMessageBox box = (UIMessageBox)obj;
 			UnityEngine.UI.Text title = (UnityEngine.UI.Text)LuaInterface.ToLua.CheckObject<UnityEngine.UI.Text>(L, 2);
-			uIMessageBox.Title = title;
+			box.Title = title;
 			result = 0;
 		}
 		catch (System.Exception e)
@@ -505,9 +506,9 @@ public class UIMessageBoxWrap
 		try
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
-			UIMessageBox uIMessageBox = (UIMessageBox)obj;
+			UIMessageBox box = (UIMessageBox)obj;
 			UnityEngine.UI.Toggle toggle_NotShow = (UnityEngine.UI.Toggle)LuaInterface.ToLua.CheckObject<UnityEngine.UI.Toggle>(L, 2);
-			uIMessageBox.Toggle_NotShow = toggle_NotShow;
+			box.Toggle_NotShow = toggle_NotShow;
 			result = 0;
 		}
 		catch (System.Exception e)
@@ -523,13 +524,13 @@ public class UIMessageBoxWrap
 		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
 			// The function is checked before the count branch, so a non-function first argument is
 			// an error whatever the count.
 			LuaInterface.LuaFunction func = LuaInterface.ToLua.CheckLuaFunction(L, 1);
 			// One argument wraps a free function. With more, position 2 must be a table, which is
 			// bound as self, and any further arguments are ignored.
-			if (num == 1)
+			if (count == 1)
 			{
 				System.Delegate d = LuaInterface.DelegateTraits<UIMessageBox.OnBtnClick>.Create(func);
 				LuaInterface.ToLua.Push(L, d);
@@ -544,7 +545,7 @@ public class UIMessageBoxWrap
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
 		return result;
 	}
@@ -555,10 +556,10 @@ public class UIMessageBoxWrap
 		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
 			// Built the same way as OnBtnClick, but for the toggle callback type.
 			LuaInterface.LuaFunction func = LuaInterface.ToLua.CheckLuaFunction(L, 1);
-			if (num == 1)
+			if (count == 1)
 			{
 				System.Delegate d = LuaInterface.DelegateTraits<UIMessageBox.OnToggleSet>.Create(func);
 				LuaInterface.ToLua.Push(L, d);
@@ -573,7 +574,7 @@ public class UIMessageBoxWrap
 		}
 		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
+			result = LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
 		return result;
 	}

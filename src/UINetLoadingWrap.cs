@@ -16,31 +16,31 @@ public class UINetLoadingWrap
 		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
 			// Branch order matters: a single number matches the delay overload here before the
 			// codes-only branch is tried, so StartLoading(5) is a delay, not a one-code list.
-			if (num == 0)
+			if (count == 0)
 			{
 				UINetLoading.StartLoading();
 				result = 0;
 			}
-			else if (num == 1 && LuaInterface.TypeChecker.CheckTypes<float>(L, 1))
+			else if (count == 1 && LuaInterface.TypeChecker.CheckTypes<float>(L, 1))
 			{
-				float d = (float)LuaInterface.LuaDLL.lua_tonumber(L, 1);
-				UINetLoading.StartLoading(d);
+				float delay = (float)LuaInterface.LuaDLL.lua_tonumber(L, 1);
+				UINetLoading.StartLoading(delay);
 				result = 0;
 			}
-			else if (LuaInterface.TypeChecker.CheckTypes<float>(L, 1) && LuaInterface.TypeChecker.CheckParamsType<int>(L, 2, num - 1))
+			else if (LuaInterface.TypeChecker.CheckTypes<float>(L, 1) && LuaInterface.TypeChecker.CheckParamsType<int>(L, 2, count - 1))
 			{
-				float d2 = (float)LuaInterface.LuaDLL.lua_tonumber(L, 1);
-				int[] array = LuaInterface.ToLua.ToParamsNumber<int>(L, 2, num - 1);
-				UINetLoading.StartLoading(d2, array);
+				float delay = (float)LuaInterface.LuaDLL.lua_tonumber(L, 1);
+				int[] codes = LuaInterface.ToLua.ToParamsNumber<int>(L, 2, count - 1);
+				UINetLoading.StartLoading(delay, codes);
 				result = 0;
 			}
-			else if (LuaInterface.TypeChecker.CheckParamsType<int>(L, 1, num))
+			else if (LuaInterface.TypeChecker.CheckParamsType<int>(L, 1, count))
 			{
-				int[] array2 = LuaInterface.ToLua.ToParamsNumber<int>(L, 1, num);
-				UINetLoading.StartLoading(array2);
+				int[] codes = LuaInterface.ToLua.ToParamsNumber<int>(L, 1, count);
+				UINetLoading.StartLoading(codes);
 				result = 0;
 			}
 			else
@@ -84,9 +84,9 @@ public class UINetLoadingWrap
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			// Cast to UnityEngine.Object so == uses Unity's equality, where a destroyed object
 			// compares equal to null.
-			UnityEngine.Object uINetLoading = (UnityEngine.Object)LuaInterface.ToLua.ToObject(L, 1);
-			UnityEngine.Object uINetLoading2 = (UnityEngine.Object)LuaInterface.ToLua.ToObject(L, 2);
-			bool b = uINetLoading == uINetLoading2;
+			UnityEngine.Object lhs = (UnityEngine.Object)LuaInterface.ToLua.ToObject(L, 1);
+			UnityEngine.Object rhs = (UnityEngine.Object)LuaInterface.ToLua.ToObject(L, 2);
+			bool b = lhs == rhs;
 			LuaInterface.LuaDLL.lua_pushboolean(L, b);
 			result = 1;
 		}

@@ -1,7 +1,5 @@
 public class UnityEngine_UI_ScrollRect_ScrollRectEventWrap
 {
-	private static LuaInterface.LuaCSFunction fpc;
-	private static LuaInterface.LuaCSFunction fpd;
 	public UnityEngine_UI_ScrollRect_ScrollRectEventWrap()
 	{
 	}
@@ -9,8 +7,8 @@ public class UnityEngine_UI_ScrollRect_ScrollRectEventWrap
 	{
 		// Declaring UnityEvent<Vector2> as the base lets scripts use the inherited members.
 		L.BeginClass(typeof(UnityEngine.UI.ScrollRect.ScrollRectEvent), typeof(UnityEngine.Events.UnityEvent<UnityEngine.Vector2>), null);
-		L.RegFunction("New", (LuaInterface.LuaCSFunction)_CreateUnityEngine_UI_ScrollRect_ScrollRectEvent);
-		L.RegFunction("__tostring", (LuaInterface.LuaCSFunction)LuaInterface.ToLua.op_ToString);
+		L.RegFunction("New", _CreateUnityEngine_UI_ScrollRect_ScrollRectEvent);
+		L.RegFunction("__tostring", LuaInterface.ToLua.op_ToString);
 		L.EndClass();
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
@@ -19,10 +17,10 @@ public class UnityEngine_UI_ScrollRect_ScrollRectEventWrap
 		int result;
 		try
 		{
-			int num = LuaInterface.LuaDLL.lua_gettop(L);
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
 			// Only a call with no arguments builds an instance; any other argument count raises a
 			// script error.
-			if (num == 0)
+			if (count == 0)
 			{
 				UnityEngine.UI.ScrollRect.ScrollRectEvent o = new UnityEngine.UI.ScrollRect.ScrollRectEvent();
 				LuaInterface.ToLua.PushObject(L, o);

@@ -22,8 +22,8 @@ public class WXHeadsMgrWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
-			WXHeadsMgr wXHeadsMgr = (WXHeadsMgr)ToLua.CheckObject<WXHeadsMgr>(L, 1);
-			wXHeadsMgr.ClearCache();
+			WXHeadsMgr obj = (WXHeadsMgr)ToLua.CheckObject<WXHeadsMgr>(L, 1);
+			obj.ClearCache();
 			result = 0;
 		}
 		catch (Exception e)
@@ -40,10 +40,10 @@ public class WXHeadsMgrWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 3);
-			WXHeadsMgr wXHeadsMgr = (WXHeadsMgr)ToLua.CheckObject<WXHeadsMgr>(L, 1);
+			WXHeadsMgr obj = (WXHeadsMgr)ToLua.CheckObject<WXHeadsMgr>(L, 1);
 			string url = ToLua.CheckString(L, 2);
 			Image image = (Image)ToLua.CheckObject<Image>(L, 3);
-			wXHeadsMgr.SetShareQRTexture(url, image);
+			obj.SetShareQRTexture(url, image);
 			result = 0;
 		}
 		catch (Exception e)
@@ -60,10 +60,10 @@ public class WXHeadsMgrWrap
 		{
 			// The count includes the manager at index 1, so scripts must call with colon syntax.
 			ToLua.CheckArgsCount(L, 3);
-			WXHeadsMgr wXHeadsMgr = (WXHeadsMgr)ToLua.CheckObject<WXHeadsMgr>(L, 1);
+			WXHeadsMgr obj = (WXHeadsMgr)ToLua.CheckObject<WXHeadsMgr>(L, 1);
 			string headUrl = ToLua.CheckString(L, 2);
 			Image image = (Image)ToLua.CheckObject<Image>(L, 3);
-			wXHeadsMgr.GetWXHead(headUrl, image);
+			obj.GetWXHead(headUrl, image);
 			result = 0;
 		}
 		catch (Exception e)
@@ -79,11 +79,11 @@ public class WXHeadsMgrWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			UnityEngine.Object @object = (UnityEngine.Object)ToLua.ToObject(L, 1);
-			UnityEngine.Object object2 = (UnityEngine.Object)ToLua.ToObject(L, 2);
+			UnityEngine.Object lhs = (UnityEngine.Object)ToLua.ToObject(L, 1);
+			UnityEngine.Object rhs = (UnityEngine.Object)ToLua.ToObject(L, 2);
 			// UnityEngine.Object's == operator is used, so a destroyed instance compares equal to
 			// nil. ToObject lets nil through.
-			bool b = @object == object2;
+			bool b = lhs == rhs;
 			LuaDLL.lua_pushboolean(L, b);
 			// One return value, the boolean pushed above.
 			result = 1;
