@@ -79,7 +79,7 @@ public class HttpRequestMgrWrap
 			HttpRequestMgr obj = (HttpRequestMgr)LuaInterface.ToLua.CheckObject<HttpRequestMgr>(L, 1);
 			// Ids cross the boundary as 64-bit integers through tolua's int64 type, so they are
 			// not rounded as a Lua double would be once they exceed 2^53.
-			System.Int64 arg0 = (System.Int64)LuaInterface.LuaDLL.tolua_checkint64(L, 2);
+			System.Int64 arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 2);
 			obj.StopRequest(arg0);
 			return 0;
 		}
@@ -117,7 +117,7 @@ public class HttpRequestMgrWrap
 			System.String arg0 = LuaInterface.ToLua.CheckString(L, 2);
 			// The returned id is the value a script later passes to StopRequest to cancel this
 			// download.
-			System.Int64 o = (System.Int64)obj.CreateTextRequest(arg0);
+			System.Int64 o = obj.CreateTextRequest(arg0);
 			LuaInterface.LuaDLL.tolua_pushint64(L, o);
 			return 1;
 		}
@@ -135,7 +135,7 @@ public class HttpRequestMgrWrap
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			HttpRequestMgr obj = (HttpRequestMgr)LuaInterface.ToLua.CheckObject<HttpRequestMgr>(L, 1);
 			System.String arg0 = LuaInterface.ToLua.CheckString(L, 2);
-			System.Int64 o = (System.Int64)obj.CreateBytesRequest(arg0);
+			System.Int64 o = obj.CreateBytesRequest(arg0);
 			LuaInterface.LuaDLL.tolua_pushint64(L, o);
 			return 1;
 		}
@@ -156,7 +156,7 @@ public class HttpRequestMgrWrap
 			HttpRequestMgr obj = (HttpRequestMgr)LuaInterface.ToLua.CheckObject<HttpRequestMgr>(L, 1);
 			System.String arg0 = LuaInterface.ToLua.CheckString(L, 2);
 			System.String arg1 = LuaInterface.ToLua.CheckString(L, 3);
-			System.Int64 o = (System.Int64)obj.CreateFileRequest(arg0, arg1);
+			System.Int64 o = obj.CreateFileRequest(arg0, arg1);
 			LuaInterface.LuaDLL.tolua_pushint64(L, o);
 			return 1;
 		}
@@ -276,8 +276,8 @@ public class HttpRequestMgrWrap
 		{
 			o = LuaInterface.ToLua.ToObject(L, 1);
 			HttpRequestMgr obj = (HttpRequestMgr)o;
-			// CheckDelegate accepts a delegate already built on the C# side or a Lua function, and
-			// raises an error for any other value in argument 2.
+			// CheckDelegate accepts a delegate, a Lua function or nil (which clears the handler);
+			// any other value in argument 2 raises an error.
 			HttpRequestMgr.DelegateProgress arg0 = (HttpRequestMgr.DelegateProgress)(LuaInterface.ToLua.CheckDelegate<HttpRequestMgr.DelegateProgress>(L, 2));
 			// This is plain assignment, so it replaces any handler already set rather than adding
 			// to it; an existing handler is dropped.
@@ -377,7 +377,7 @@ public class HttpRequestMgrWrap
 			LuaInterface.LuaFunction func = LuaInterface.ToLua.CheckLuaFunction(L, 1);
 
 			// Only an exact count of 1 takes this branch; any higher count reads argument 2 as a
-			// table, so a nil or non-table second argument raises an error.
+			// table, so a non-table second argument raises an error; nil is taken as no table.
 			if (count == 1)
 			{
 				System.Delegate arg0 = LuaInterface.DelegateTraits<HttpRequestMgr.DelegateError>.Create(func);

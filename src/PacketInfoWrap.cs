@@ -21,9 +21,9 @@ public class PacketInfoWrap
 		int result;
 		try
 		{
-			int arg = LuaInterface.LuaDLL.lua_gettop(L);
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
 			
-			if (arg == 3)
+			if (count == 3)
 			{
 				ushort mainCmdID = (ushort)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
 				ushort subCmdID = (ushort)LuaInterface.LuaDLL.luaL_checknumber(L, 2);

@@ -44,11 +44,11 @@ public class WebClientGroupWrap
 		// it as a Lua error through toluaL_exception.
 		try
 		{
-			int arg = LuaInterface.LuaDLL.lua_gettop(L);
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
 			
 			// Exactly one argument is accepted. Zero, or two or more, raise "invalid arguments"
 			// rather than falling back to a default.
-			if (arg == 1)
+			if (count == 1)
 			{
 				// Lua numbers arrive as double and the cast drops the fraction, so 2.9 becomes 2.
 				int socketType = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
@@ -293,8 +293,8 @@ public class WebClientGroupWrap
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			WebClientGroup webClientGroup = (WebClientGroup)obj;
-			// The enum goes through the generic Push, while the int and bool fields below are
-			// pushed as plain Lua values.
+			// The enum goes through the generic Push, while the int and bool getters (socketType,
+			// isConnect) push plain Lua values.
 			WebClientGroup.SocketGroupStatus status = webClientGroup.status;
 			LuaInterface.ToLua.Push(L, status);
 			result = 1;

@@ -20,9 +20,9 @@ public class WebClientGroup_IPInfoWrap
 		int result;
 		try
 		{
-			int arg = LuaInterface.LuaDLL.lua_gettop(L);
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
 			
-			if (arg == 2)
+			if (count == 2)
 			{
 				string ip = LuaInterface.ToLua.CheckString(L, 1);
 				int port = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);

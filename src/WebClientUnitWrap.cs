@@ -36,11 +36,11 @@ public class WebClientUnitWrap
 		int result;
 		try
 		{
-			int arg = LuaInterface.LuaDLL.lua_gettop(L);
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
 			
 			// Only the one-argument form exists. Any other count raises "invalid arguments"
 			// instead of constructing a unit.
-			if (arg == 1)
+			if (count == 1)
 			{
 				// The fraction of the Lua number is dropped, so 1.5 becomes socket type 1.
 				int socketType = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);

@@ -58,7 +58,7 @@ public class cn_yyb_unity3d_YSDKWrap
 		try
 		{
 			// The count includes the receiver, so Lua must call with colon syntax, as in
-			// ysdk:Start(). A dot call, or any extra argument, raises a Lua error.
+			// ysdk:Start(). A dot call that omits ysdk, or any extra argument, raises a Lua error.
 			ToLua.CheckArgsCount(L, 1);
 			cn.yyb.unity3d.YSDK obj = (cn.yyb.unity3d.YSDK)ToLua.CheckObject<cn.yyb.unity3d.YSDK>(L, 1);
 			obj.Start();
@@ -245,12 +245,12 @@ public class cn_yyb_unity3d_YSDKWrap
 			// stack order.
 			ToLua.CheckArgsCount(L, 6);
 			cn.yyb.unity3d.YSDK obj = (cn.yyb.unity3d.YSDK)ToLua.CheckObject<cn.yyb.unity3d.YSDK>(L, 1);
-			string newarg = ToLua.CheckString(L, 2);
-			string newarg2 = ToLua.CheckString(L, 3);
-			string newarg3 = ToLua.CheckString(L, 4);
-			string newarg4 = ToLua.CheckString(L, 5);
-			string newarg5 = ToLua.CheckString(L, 6);
-			obj.YsdkPay(newarg, newarg2, newarg3, newarg4, newarg5);
+			string arg0 = ToLua.CheckString(L, 2);
+			string arg1 = ToLua.CheckString(L, 3);
+			string arg2 = ToLua.CheckString(L, 4);
+			string arg3 = ToLua.CheckString(L, 5);
+			string arg4 = ToLua.CheckString(L, 6);
+			obj.YsdkPay(arg0, arg1, arg2, arg3, arg4);
 			result = 0;
 		}
 		catch (Exception exception)
@@ -271,12 +271,12 @@ public class cn_yyb_unity3d_YSDKWrap
 			// luaL_checknumber yields a double, and both casts drop any fraction toward zero, so
 			// 3.9 becomes 3. The byte argument only holds 0 to 255, so Lua callers must pass a
 			// whole number in that range.
-			int newarg = (int)LuaDLL.luaL_checknumber(L, 2);
-			byte newarg2 = (byte)LuaDLL.luaL_checknumber(L, 3);
-			string newarg3 = ToLua.CheckString(L, 4);
-			string newarg4 = ToLua.CheckString(L, 5);
-			string newarg5 = ToLua.CheckString(L, 6);
-			obj.Share(newarg, newarg2, newarg3, newarg4, newarg5);
+			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			byte arg1 = (byte)LuaDLL.luaL_checknumber(L, 3);
+			string arg2 = ToLua.CheckString(L, 4);
+			string arg3 = ToLua.CheckString(L, 5);
+			string arg4 = ToLua.CheckString(L, 6);
+			obj.Share(arg0, arg1, arg2, arg3, arg4);
 			result = 0;
 		}
 		catch (Exception exception)
@@ -295,8 +295,8 @@ public class cn_yyb_unity3d_YSDKWrap
 			// There are two slots: the receiver and one string.
 			ToLua.CheckArgsCount(L, 2);
 			cn.yyb.unity3d.YSDK obj = (cn.yyb.unity3d.YSDK)ToLua.CheckObject<cn.yyb.unity3d.YSDK>(L, 1);
-			string newarg = ToLua.CheckString(L, 2);
-			obj.Login(newarg);
+			string arg0 = ToLua.CheckString(L, 2);
+			obj.Login(arg0);
 			result = 0;
 		}
 		catch (Exception exception)
@@ -314,8 +314,8 @@ public class cn_yyb_unity3d_YSDKWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			cn.yyb.unity3d.YSDK obj = (cn.yyb.unity3d.YSDK)ToLua.CheckObject<cn.yyb.unity3d.YSDK>(L, 1);
-			string newarg = ToLua.CheckString(L, 2);
-			obj.LoginUserInfo(newarg);
+			string arg0 = ToLua.CheckString(L, 2);
+			obj.LoginUserInfo(arg0);
 			result = 0;
 		}
 		catch (Exception exception)
@@ -333,8 +333,8 @@ public class cn_yyb_unity3d_YSDKWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			cn.yyb.unity3d.YSDK obj = (cn.yyb.unity3d.YSDK)ToLua.CheckObject<cn.yyb.unity3d.YSDK>(L, 1);
-			string newarg = ToLua.CheckString(L, 2);
-			obj.ErrorTips(newarg);
+			string arg0 = ToLua.CheckString(L, 2);
+			obj.ErrorTips(arg0);
 			result = 0;
 		}
 		catch (Exception exception)
@@ -352,8 +352,8 @@ public class cn_yyb_unity3d_YSDKWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			cn.yyb.unity3d.YSDK obj = (cn.yyb.unity3d.YSDK)ToLua.CheckObject<cn.yyb.unity3d.YSDK>(L, 1);
-			string newarg = ToLua.CheckString(L, 2);
-			obj.SuccessTips(newarg);
+			string arg0 = ToLua.CheckString(L, 2);
+			obj.SuccessTips(arg0);
 			result = 0;
 		}
 		catch (Exception exception)
@@ -371,8 +371,8 @@ public class cn_yyb_unity3d_YSDKWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			cn.yyb.unity3d.YSDK obj = (cn.yyb.unity3d.YSDK)ToLua.CheckObject<cn.yyb.unity3d.YSDK>(L, 1);
-			string newarg = ToLua.CheckString(L, 2);
-			obj.ShareResult(newarg);
+			string arg0 = ToLua.CheckString(L, 2);
+			obj.ShareResult(arg0);
 			result = 0;
 		}
 		catch (Exception exception)

@@ -25,8 +25,8 @@ public class quicksdk_ErrorMsgWrap
 		{
 			// New accepts no arguments. ErrorMsg.New() builds an instance, and any argument raises
 			// the invalid-arguments error instead of being ignored.
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 0)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 0)
 			{
 				quicksdk.ErrorMsg obj = new quicksdk.ErrorMsg();
 				ToLua.PushObject(L, obj);
@@ -71,8 +71,8 @@ public class quicksdk_ErrorMsgWrap
 		int result;
 		try
 		{
-			// A nil receiver reports the nil-index message, and a non-string value fails
-			// CheckString before the field is touched.
+			// A nil receiver reports the nil-index message, and a value other than nil, a string or
+			// a number fails CheckString before the field is touched.
 			obj = ToLua.ToObject(L, 1);
 			quicksdk.ErrorMsg errorMsg = (quicksdk.ErrorMsg)obj;
 			string errMsg = ToLua.CheckString(L, 2);

@@ -5,7 +5,7 @@ using UnityEngine;
 
 /// <summary>
 /// Lua binding for quicksdk.GameRoleInfo. Every field is a string on both sides, so level, balance,
-/// power and creation time reach Lua as strings and must be written back as strings.
+/// power and creation time reach Lua as strings; a number written back is stored as a string.
 /// </summary>
 public class quicksdk_GameRoleInfoWrap
 {
@@ -16,7 +16,7 @@ public class quicksdk_GameRoleInfoWrap
 	public static void Register(LuaState L)
 	{
 		// The base type is object, so scripts see no inherited members beyond those registered
-		// here. The null argument means no outer table or alias is given.
+		// here. The null argument means it is registered under its own type name.
 		L.BeginClass(typeof(GameRoleInfo), typeof(object), null);
 		L.RegFunction("New", new LuaCSFunction(_Createquicksdk_GameRoleInfo));
 		// __tostring lets print and tostring in Lua show the wrapped object instead of raw
@@ -51,11 +51,11 @@ public class quicksdk_GameRoleInfoWrap
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			GameRoleInfo o;
 			// Only the no-argument form is supported. GameRoleInfo.New() works, but any argument,
 			// even nil, falls through to the error below.
-			if (num == 0)
+			if (count == 0)
 			{
 				o = new GameRoleInfo();
 				// The new instance is pushed as userdata, so scripts hold a reference to this C#
@@ -72,7 +72,7 @@ public class quicksdk_GameRoleInfoWrap
 		{
 			// Any managed exception is turned into a Lua error here rather than crossing the
 			// native boundary.
-			return LuaDLL.toluaL_exception(L, e, null, null);
+			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
 
@@ -423,8 +423,8 @@ public class quicksdk_GameRoleInfoWrap
 		}
 		catch (Exception e)
 		{
-			// The same catch path as the getters: a nil self or a failed cast reports the
-			// nil-index message for this field.
+			// The same catch path as the getters: a nil self reports the nil-index message for
+			// this field, while a failed cast reports the exception's own message.
 			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index serverName on a nil value");
 		}
 	}
@@ -437,8 +437,8 @@ public class quicksdk_GameRoleInfoWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			GameRoleInfo gameRoleInfo = (GameRoleInfo)obj;
-			// The same pattern as set_serverName: slot 2 must be a string or the write is rejected
-			// with a Lua error.
+			// The same pattern as set_serverName: slot 2 must be nil, a string or a number, or the
+			// write is rejected with a Lua error.
 			string serverID = ToLua.CheckString(L, 2);
 			gameRoleInfo.serverID = serverID;
 			return 0;
@@ -493,7 +493,7 @@ public class quicksdk_GameRoleInfoWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			GameRoleInfo gameRoleInfo = (GameRoleInfo)obj;
-			// Writing a balance requires a string value in slot 2.
+			// Writing a balance takes a string (or a number, stored as text) in slot 2.
 			string gameRoleBalance = ToLua.CheckString(L, 2);
 			gameRoleInfo.gameRoleBalance = gameRoleBalance;
 			return 0;
@@ -512,7 +512,7 @@ public class quicksdk_GameRoleInfoWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			GameRoleInfo gameRoleInfo = (GameRoleInfo)obj;
-			// The VIP level must be written as a string value.
+			// The VIP level is stored as a string; a number written here is converted.
 			string vipLevel = ToLua.CheckString(L, 2);
 			gameRoleInfo.vipLevel = vipLevel;
 			return 0;
@@ -531,7 +531,7 @@ public class quicksdk_GameRoleInfoWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			GameRoleInfo gameRoleInfo = (GameRoleInfo)obj;
-			// The role level must be written as a string value.
+			// The role level is stored as a string; a number written here is converted.
 			string gameRoleLevel = ToLua.CheckString(L, 2);
 			gameRoleInfo.gameRoleLevel = gameRoleLevel;
 			return 0;

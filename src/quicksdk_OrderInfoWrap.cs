@@ -14,8 +14,8 @@ public class quicksdk_OrderInfoWrap
 	/// </summary>
 	public static void Register(LuaState L)
 	{
-		// The null third argument means OrderInfo gets no extra base-class wrapper beyond
-		// System.Object.
+		// The null third argument means OrderInfo is registered under its own type name,
+		// OrderInfo.
 		L.BeginClass(typeof(quicksdk.OrderInfo), typeof(System.Object), null);
 		L.RegFunction("New", _Createquicksdk_OrderInfo);
 		L.RegFunction("__tostring", ToLua.op_ToString);
@@ -72,8 +72,8 @@ public class quicksdk_OrderInfoWrap
 
 		try
 		{
-			// Slot 1 is the receiver table or userdata; if a script uses '.' instead of ':' or
-			// indexes nil, obj is null and the next line throws.
+			// Slot 1 is the receiver table or userdata; if a script indexes nil, obj is null and
+			// the field read below throws.
 			obj = ToLua.ToObject(L, 1);
 			quicksdk.OrderInfo obj_OrderInfo = (quicksdk.OrderInfo)obj;
 			string ret = obj_OrderInfo.goodsID;
@@ -273,8 +273,8 @@ public class quicksdk_OrderInfoWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			quicksdk.OrderInfo obj_OrderInfo = (quicksdk.OrderInfo)obj;
-			// CheckString raises a Lua error when slot 2 is not a string or number; nil is not
-			// accepted, so a script cannot clear a field by assigning nil.
+			// CheckString raises a Lua error when slot 2 is not nil, a string or a number; nil is
+			// accepted, so a script can clear a field by assigning nil.
 			string arg0 = ToLua.CheckString(L, 2);
 			obj_OrderInfo.goodsID = arg0;
 			// Returns 0 because a setter leaves no values for Lua.

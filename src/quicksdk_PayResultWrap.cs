@@ -57,8 +57,7 @@ public class quicksdk_PayResultWrap
 
 		try
 		{
-			// A receiver passed with '.' instead of ':' leaves obj null, and the nil-index message
-			// below is reported.
+			// A nil receiver leaves obj null, and the nil-index message below is reported.
 			obj = ToLua.ToObject(L, 1);
 			quicksdk.PayResult obj_PayResult = (quicksdk.PayResult)obj;
 			string ret = obj_PayResult.orderId;
@@ -119,8 +118,8 @@ public class quicksdk_PayResultWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			quicksdk.PayResult obj_PayResult = (quicksdk.PayResult)obj;
-			// A nil or table value in slot 2 raises a Lua error, so a field can be overwritten but
-			// never reset to null from Lua.
+			// A table value in slot 2 raises a Lua error, while nil is accepted, so a field can be
+			// reset to null from Lua.
 			string arg0 = ToLua.CheckString(L, 2);
 			obj_PayResult.orderId = arg0;
 			return 0;
