@@ -57,7 +57,7 @@ public partial class DelegateFactory
 		// never covers the other.
 		DelegateFactory.dict.Add(typeof(Action<WebClientGroup>), new DelegateFactory.DelegateCreate(factory.System_Action_WebClientGroup));
 		DelegateFactory.dict.Add(typeof(TweenCallback), new DelegateFactory.DelegateCreate(factory.DG_Tweening_TweenCallback));
-		// Two event handler types share the name EventHandler, so the namespace-qualified names
+		// Three event handler types share the name EventHandler, so the namespace-qualified names
 		// are needed to tell them apart. The same qualification has to be used in all four blocks.
 		DelegateFactory.dict.Add(typeof(cn.sharesdk.unity3d.ShareSDK.EventHandler), new DelegateFactory.DelegateCreate(factory.cn_sharesdk_unity3d_ShareSDK_EventHandler));
 		DelegateFactory.dict.Add(typeof(cn.yyb.unity3d.YSDK.EventHandler), new DelegateFactory.DelegateCreate(factory.cn_yyb_unity3d_YSDK_EventHandler));

@@ -282,8 +282,8 @@ public partial class DelegateFactory
     }
 
     /// <summary>
-    /// Getter for string. This is the only getter here whose stub returns a reference type, so its
-    /// default is null rather than a zeroed value.
+    /// Getter for string. Its stub returns a reference type, so its default is null rather than a
+    /// zeroed value.
     /// </summary>
     public DG.Tweening.Core.DOGetter<System.String> DG_Tweening_Core_DOGetter_string(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag)
     {

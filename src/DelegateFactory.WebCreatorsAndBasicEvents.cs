@@ -203,7 +203,7 @@ public partial class DelegateFactory
 	{
 		if (func == null)
 		{
-			// The stub ignores the status code and message.
+			// The stub ignores the status code and URL.
 			UniWebView.PageFinishedDelegate fn = delegate(UniWebView param0, int param1, string param2) { };
 			return fn;
 		}
@@ -755,7 +755,7 @@ public partial class DelegateFactory
 		}
 	}
 	[NoToLuaAttribute]
-	partial class cn_yyb_unity3d_YSDK_EventHandler_Event : LuaDelegate
+	class cn_yyb_unity3d_YSDK_EventHandler_Event : LuaDelegate
     {
 		/// <summary>
 		/// Same two construction modes as the other wrappers: a plain function, or a function plus

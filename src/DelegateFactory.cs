@@ -12,8 +12,8 @@ public partial class DelegateFactory
 {
 
 	/// <summary>
-	/// Each field holds at most one cached delegate for its signature. Fields are static, so one
-	/// cached instance is shared by every caller in the process and lives until it is overwritten.
+	/// One static field for each delegate type the factory makes, in Register's order. No code
+	/// reads or writes them.
 	/// </summary>
 	static System.Action  dlg0;
 	static UnityEngine.Events.UnityAction  dlg1;
@@ -59,8 +59,8 @@ public partial class DelegateFactory
 	static DG.Tweening.Core.DOGetter<UnityEngine.Rect>  dlg37;
 	static DG.Tweening.Core.DOSetter<UnityEngine.Rect>  dlg38;
 	/// <summary>
-	/// RectOffset is a reference type, unlike the struct types above it, so a getter for it hands
-	/// back a shared object rather than a copy.
+	/// RectOffset is a reference type, so a getter for it hands back a shared object rather than a
+	/// copy.
 	/// </summary>
 	static DG.Tweening.Core.DOGetter<UnityEngine.RectOffset>  dlg39;
 	static DG.Tweening.Core.DOSetter<UnityEngine.RectOffset>  dlg40;
@@ -121,8 +121,8 @@ public partial class DelegateFactory
 	public delegate Delegate DelegateCreate(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag);
 
     /// <summary>
-    /// Init must run before any code reads these fields. Until Register fills them, every field is
-    /// null.
+    /// Init must run before Lua asks for any delegate. Until Register fills dict and the traits,
+    /// no delegate type can be made.
     /// </summary>
     public static void Init()
     {
