@@ -131,7 +131,8 @@ public static class GameUtils
 	}
 
 	/// <summary>
-	/// Returns 32 lowercase hex digits; any failure is rethrown as a plain Exception whose message ends with the original one.
+	/// Returns 32 lowercase hex digits; any failure is rethrown as a plain Exception whose message
+	/// ends with the original one.
 	/// </summary>
 	public static string MD5file(string file)  
 	{  
