@@ -1,8 +1,5 @@
 using System;
 using LuaInterface;
-using UnityEngine;
-using UnityEngine.UI;
-using DG.Tweening;
 
 public partial class DelegateFactory
 {
